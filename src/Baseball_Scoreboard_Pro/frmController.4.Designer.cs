@@ -1,0 +1,740 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+namespace Baseball_Scoreboard_Pro
+{
+	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+	internal partial class frmController : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Button _btnScore2HMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore2HMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore2HMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore2HMinus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore2HMinus1 != null) {
+					_btnScore2HMinus1.Click -= eventHandler;
+					_btnScore2HMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore2HMinus1.Enter -= eventHandler1;
+				}
+				_btnScore2HMinus1 = value;
+				if (_btnScore2HMinus1 != null) {
+					_btnScore2HMinus1.Click += eventHandler;
+					_btnScore2HMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore2HMinus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore2HPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore2HPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore2HPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore2HPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore2HPlus1 != null) {
+					_btnScore2HPlus1.Click -= eventHandler;
+					_btnScore2HPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore2HPlus1.Enter -= eventHandler1;
+				}
+				_btnScore2HPlus1 = value;
+				if (_btnScore2HPlus1 != null) {
+					_btnScore2HPlus1.Click += eventHandler;
+					_btnScore2HPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore2HPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore1H;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore1H {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore1H; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore1H = value; }
+		}
+		private System.Windows.Forms.Button _btnScore1HMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore1HMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore1HMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore1HMinus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore1HMinus1 != null) {
+					_btnScore1HMinus1.Click -= eventHandler;
+					_btnScore1HMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore1HMinus1.Enter -= eventHandler1;
+				}
+				_btnScore1HMinus1 = value;
+				if (_btnScore1HMinus1 != null) {
+					_btnScore1HMinus1.Click += eventHandler;
+					_btnScore1HMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore1HMinus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore1HPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore1HPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore1HPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore1HPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore1HPlus1 != null) {
+					_btnScore1HPlus1.Click -= eventHandler;
+					_btnScore1HPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore1HPlus1.Enter -= eventHandler1;
+				}
+				_btnScore1HPlus1 = value;
+				if (_btnScore1HPlus1 != null) {
+					_btnScore1HPlus1.Click += eventHandler;
+					_btnScore1HPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore1HPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore6V;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore6V {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore6V; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore6V = value; }
+		}
+		private System.Windows.Forms.Button _btnScore6VMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore6VMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore6VMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore6VMinus1_Click;
+				if (_btnScore6VMinus1 != null) {
+					_btnScore6VMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore6VMinus1.Enter -= eventHandler;
+					_btnScore6VMinus1.Click -= eventHandler1;
+				}
+				_btnScore6VMinus1 = value;
+				if (_btnScore6VMinus1 != null) {
+					_btnScore6VMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore6VMinus1.Enter += eventHandler;
+					_btnScore6VMinus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore6VPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore6VPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore6VPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore6VPlus1_Click;
+				if (_btnScore6VPlus1 != null) {
+					_btnScore6VPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore6VPlus1.Enter -= eventHandler;
+					_btnScore6VPlus1.Click -= eventHandler1;
+				}
+				_btnScore6VPlus1 = value;
+				if (_btnScore6VPlus1 != null) {
+					_btnScore6VPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore6VPlus1.Enter += eventHandler;
+					_btnScore6VPlus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore5V;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore5V {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore5V; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore5V = value; }
+		}
+		private System.Windows.Forms.Button _btnScore5VMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore5VMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore5VMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore5VMinus1_Click;
+				if (_btnScore5VMinus1 != null) {
+					_btnScore5VMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore5VMinus1.Enter -= eventHandler;
+					_btnScore5VMinus1.Click -= eventHandler1;
+				}
+				_btnScore5VMinus1 = value;
+				if (_btnScore5VMinus1 != null) {
+					_btnScore5VMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore5VMinus1.Enter += eventHandler;
+					_btnScore5VMinus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore5VPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore5VPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore5VPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore5VPlus1_Click;
+				if (_btnScore5VPlus1 != null) {
+					_btnScore5VPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore5VPlus1.Enter -= eventHandler;
+					_btnScore5VPlus1.Click -= eventHandler1;
+				}
+				_btnScore5VPlus1 = value;
+				if (_btnScore5VPlus1 != null) {
+					_btnScore5VPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore5VPlus1.Enter += eventHandler;
+					_btnScore5VPlus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore4V;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore4V {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore4V; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore4V = value; }
+		}
+		private System.Windows.Forms.Button _btnScore4VMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore4VMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore4VMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore4VMinus1_Click;
+				if (_btnScore4VMinus1 != null) {
+					_btnScore4VMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore4VMinus1.Enter -= eventHandler;
+					_btnScore4VMinus1.Click -= eventHandler1;
+				}
+				_btnScore4VMinus1 = value;
+				if (_btnScore4VMinus1 != null) {
+					_btnScore4VMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore4VMinus1.Enter += eventHandler;
+					_btnScore4VMinus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore4VPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore4VPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore4VPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore4VPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore4VPlus1 != null) {
+					_btnScore4VPlus1.Click -= eventHandler;
+					_btnScore4VPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore4VPlus1.Enter -= eventHandler1;
+				}
+				_btnScore4VPlus1 = value;
+				if (_btnScore4VPlus1 != null) {
+					_btnScore4VPlus1.Click += eventHandler;
+					_btnScore4VPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore4VPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore3V;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore3V {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore3V; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore3V = value; }
+		}
+		private System.Windows.Forms.Button _btnScore3VMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore3VMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore3VMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore3VMinus1_Click;
+				if (_btnScore3VMinus1 != null) {
+					_btnScore3VMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore3VMinus1.Enter -= eventHandler;
+					_btnScore3VMinus1.Click -= eventHandler1;
+				}
+				_btnScore3VMinus1 = value;
+				if (_btnScore3VMinus1 != null) {
+					_btnScore3VMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore3VMinus1.Enter += eventHandler;
+					_btnScore3VMinus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore3VPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore3VPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore3VPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore3VPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore3VPlus1 != null) {
+					_btnScore3VPlus1.Click -= eventHandler;
+					_btnScore3VPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore3VPlus1.Enter -= eventHandler1;
+				}
+				_btnScore3VPlus1 = value;
+				if (_btnScore3VPlus1 != null) {
+					_btnScore3VPlus1.Click += eventHandler;
+					_btnScore3VPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore3VPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore2V;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore2V {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore2V; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore2V = value; }
+		}
+		private System.Windows.Forms.Button _btnScore2VMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore2VMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore2VMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore2VMinus1_Click;
+				if (_btnScore2VMinus1 != null) {
+					_btnScore2VMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore2VMinus1.Enter -= eventHandler;
+					_btnScore2VMinus1.Click -= eventHandler1;
+				}
+				_btnScore2VMinus1 = value;
+				if (_btnScore2VMinus1 != null) {
+					_btnScore2VMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore2VMinus1.Enter += eventHandler;
+					_btnScore2VMinus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore2VPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore2VPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore2VPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore2VPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore2VPlus1 != null) {
+					_btnScore2VPlus1.Click -= eventHandler;
+					_btnScore2VPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore2VPlus1.Enter -= eventHandler1;
+				}
+				_btnScore2VPlus1 = value;
+				if (_btnScore2VPlus1 != null) {
+					_btnScore2VPlus1.Click += eventHandler;
+					_btnScore2VPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore2VPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpScore1V;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore1V {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpScore1V; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpScore1V = value; }
+		}
+		private System.Windows.Forms.Button _btnScore1VMinus1;
+
+		internal virtual System.Windows.Forms.Button btnScore1VMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore1VMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnScore1VMinus1_Click;
+				if (_btnScore1VMinus1 != null) {
+					_btnScore1VMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore1VMinus1.Enter -= eventHandler;
+					_btnScore1VMinus1.Click -= eventHandler1;
+				}
+				_btnScore1VMinus1 = value;
+				if (_btnScore1VMinus1 != null) {
+					_btnScore1VMinus1.PreviewKeyDown += keyEventHandler;
+					_btnScore1VMinus1.Enter += eventHandler;
+					_btnScore1VMinus1.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnScore1VPlus1;
+
+		internal virtual System.Windows.Forms.Button btnScore1VPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnScore1VPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnScore1VPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnScore1VPlus1 != null) {
+					_btnScore1VPlus1.Click -= eventHandler;
+					_btnScore1VPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnScore1VPlus1.Enter -= eventHandler1;
+				}
+				_btnScore1VPlus1 = value;
+				if (_btnScore1VPlus1 != null) {
+					_btnScore1VPlus1.Click += eventHandler;
+					_btnScore1VPlus1.PreviewKeyDown += keyEventHandler;
+					_btnScore1VPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnNewGame;
+
+		internal virtual System.Windows.Forms.Button btnNewGame {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnNewGame; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnNewGame_Click_1;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnNewGame != null) {
+					_btnNewGame.Click -= eventHandler;
+					_btnNewGame.PreviewKeyDown -= keyEventHandler;
+					_btnNewGame.Enter -= eventHandler1;
+				}
+				_btnNewGame = value;
+				if (_btnNewGame != null) {
+					_btnNewGame.Click += eventHandler;
+					_btnNewGame.PreviewKeyDown += keyEventHandler;
+					_btnNewGame.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnExit;
+
+		internal virtual System.Windows.Forms.Button btnExit {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnExit; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnExit_Click_1;
+				if (_btnExit != null) {
+					_btnExit.PreviewKeyDown -= keyEventHandler;
+					_btnExit.Enter -= eventHandler;
+					_btnExit.Click -= eventHandler1;
+				}
+				_btnExit = value;
+				if (_btnExit != null) {
+					_btnExit.PreviewKeyDown += keyEventHandler;
+					_btnExit.Enter += eventHandler;
+					_btnExit.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnNewBatter;
+
+		internal virtual System.Windows.Forms.Button btnNewBatter {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnNewBatter; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnNewBatter_Click;
+				if (_btnNewBatter != null) {
+					_btnNewBatter.PreviewKeyDown -= keyEventHandler;
+					_btnNewBatter.Enter -= eventHandler;
+					_btnNewBatter.Click -= eventHandler1;
+				}
+				_btnNewBatter = value;
+				if (_btnNewBatter != null) {
+					_btnNewBatter.PreviewKeyDown += keyEventHandler;
+					_btnNewBatter.Enter += eventHandler;
+					_btnNewBatter.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnNextHalfInning;
+
+		internal virtual System.Windows.Forms.Button btnNextHalfInning {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnNextHalfInning; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler = HighlightNothing_Enter;
+				EventHandler eventHandler1 = btnNextHalf_Click;
+				if (_btnNextHalfInning != null) {
+					_btnNextHalfInning.PreviewKeyDown -= keyEventHandler;
+					_btnNextHalfInning.Enter -= eventHandler;
+					_btnNextHalfInning.Click -= eventHandler1;
+				}
+				_btnNextHalfInning = value;
+				if (_btnNextHalfInning != null) {
+					_btnNextHalfInning.PreviewKeyDown += keyEventHandler;
+					_btnNextHalfInning.Enter += eventHandler;
+					_btnNextHalfInning.Click += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _tlpBases;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel tlpBases {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _tlpBases; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _tlpBases = value; }
+		}
+		private System.Windows.Forms.Button _btnBase3;
+
+		internal virtual System.Windows.Forms.Button btnBase3 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnBase3; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = diaBase3_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnBase3 != null) {
+					_btnBase3.Click -= eventHandler;
+					_btnBase3.PreviewKeyDown -= keyEventHandler;
+					_btnBase3.Enter -= eventHandler1;
+				}
+				_btnBase3 = value;
+				if (_btnBase3 != null) {
+					_btnBase3.Click += eventHandler;
+					_btnBase3.PreviewKeyDown += keyEventHandler;
+					_btnBase3.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnBase2;
+
+		internal virtual System.Windows.Forms.Button btnBase2 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnBase2; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = diaBase2_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnBase2 != null) {
+					_btnBase2.Click -= eventHandler;
+					_btnBase2.PreviewKeyDown -= keyEventHandler;
+					_btnBase2.Enter -= eventHandler1;
+				}
+				_btnBase2 = value;
+				if (_btnBase2 != null) {
+					_btnBase2.Click += eventHandler;
+					_btnBase2.PreviewKeyDown += keyEventHandler;
+					_btnBase2.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnBase1;
+
+		internal virtual System.Windows.Forms.Button btnBase1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnBase1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = diaBase1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnBase1 != null) {
+					_btnBase1.Click -= eventHandler;
+					_btnBase1.PreviewKeyDown -= keyEventHandler;
+					_btnBase1.Enter -= eventHandler1;
+				}
+				_btnBase1 = value;
+				if (_btnBase1 != null) {
+					_btnBase1.Click += eventHandler;
+					_btnBase1.PreviewKeyDown += keyEventHandler;
+					_btnBase1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel13;
+
+		internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel13 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _TableLayoutPanel13; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _TableLayoutPanel13 = value; }
+		}
+		private System.Windows.Forms.Button _btnOutMinus1;
+
+		internal virtual System.Windows.Forms.Button btnOutMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnOutMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnOutMinus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnOutMinus1 != null) {
+					_btnOutMinus1.Click -= eventHandler;
+					_btnOutMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnOutMinus1.Enter -= eventHandler1;
+				}
+				_btnOutMinus1 = value;
+				if (_btnOutMinus1 != null) {
+					_btnOutMinus1.Click += eventHandler;
+					_btnOutMinus1.PreviewKeyDown += keyEventHandler;
+					_btnOutMinus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnOutPlus1;
+
+		internal virtual System.Windows.Forms.Button btnOutPlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnOutPlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnOutPlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnOutPlus1 != null) {
+					_btnOutPlus1.Click -= eventHandler;
+					_btnOutPlus1.PreviewKeyDown -= keyEventHandler;
+					_btnOutPlus1.Enter -= eventHandler1;
+				}
+				_btnOutPlus1 = value;
+				if (_btnOutPlus1 != null) {
+					_btnOutPlus1.Click += eventHandler;
+					_btnOutPlus1.PreviewKeyDown += keyEventHandler;
+					_btnOutPlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnStrikePlus1;
+
+		internal virtual System.Windows.Forms.Button btnStrikePlus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnStrikePlus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnStrikePlus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnStrikePlus1 != null) {
+					_btnStrikePlus1.Click -= eventHandler;
+					_btnStrikePlus1.PreviewKeyDown -= keyEventHandler;
+					_btnStrikePlus1.Enter -= eventHandler1;
+				}
+				_btnStrikePlus1 = value;
+				if (_btnStrikePlus1 != null) {
+					_btnStrikePlus1.Click += eventHandler;
+					_btnStrikePlus1.PreviewKeyDown += keyEventHandler;
+					_btnStrikePlus1.Enter += eventHandler1;
+				}
+			}
+		}
+		private System.Windows.Forms.Button _btnStrikeMinus1;
+
+		internal virtual System.Windows.Forms.Button btnStrikeMinus1 {
+			[System.Diagnostics.DebuggerNonUserCode()]
+			get { return _btnStrikeMinus1; }
+			[System.Diagnostics.DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				EventHandler eventHandler = btnStrikeMinus1_Click;
+				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler eventHandler1 = HighlightNothing_Enter;
+				if (_btnStrikeMinus1 != null) {
+					_btnStrikeMinus1.Click -= eventHandler;
+					_btnStrikeMinus1.PreviewKeyDown -= keyEventHandler;
+					_btnStrikeMinus1.Enter -= eventHandler1;
+				}
+				_btnStrikeMinus1 = value;
+				if (_btnStrikeMinus1 != null) {
+					_btnStrikeMinus1.Click += eventHandler;
+					_btnStrikeMinus1.PreviewKeyDown += keyEventHandler;
+					_btnStrikeMinus1.Enter += eventHandler1;
+				}
+			}
+		}
+	}
+}
