@@ -5,7 +5,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Baseball_Scoreboard_Pro
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     internal partial class frmController : System.Windows.Forms.Form
     {
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Baseball_Scoreboard_Pro
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     internal partial class frmController : Form
     {
         internal virtual Button Button13

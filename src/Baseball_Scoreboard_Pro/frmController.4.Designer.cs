@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Baseball_Scoreboard_Pro
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	internal partial class frmController : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.Button _btnScore2HMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore2HMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -31,7 +29,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore2HPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore2HPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -55,7 +52,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore1H;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore1H {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -64,7 +60,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore1H = value; }
 		}
-		private System.Windows.Forms.Button _btnScore1HMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore1HMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -88,7 +83,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore1HPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore1HPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -112,7 +106,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore6V;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore6V {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -121,7 +114,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore6V = value; }
 		}
-		private System.Windows.Forms.Button _btnScore6VMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore6VMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -145,7 +137,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore6VPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore6VPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -169,7 +160,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore5V;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore5V {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -178,7 +168,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore5V = value; }
 		}
-		private System.Windows.Forms.Button _btnScore5VMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore5VMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -202,7 +191,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore5VPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore5VPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -226,7 +214,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore4V;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore4V {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -235,7 +222,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore4V = value; }
 		}
-		private System.Windows.Forms.Button _btnScore4VMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore4VMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -259,7 +245,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore4VPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore4VPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -283,7 +268,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore3V;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore3V {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -292,7 +276,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore3V = value; }
 		}
-		private System.Windows.Forms.Button _btnScore3VMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore3VMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -316,7 +299,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore3VPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore3VPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -340,7 +322,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore2V;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore2V {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -349,7 +330,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore2V = value; }
 		}
-		private System.Windows.Forms.Button _btnScore2VMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore2VMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -373,7 +353,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore2VPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore2VPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -397,7 +376,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpScore1V;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpScore1V {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -406,7 +384,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpScore1V = value; }
 		}
-		private System.Windows.Forms.Button _btnScore1VMinus1;
 
 		internal virtual System.Windows.Forms.Button btnScore1VMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -430,7 +407,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnScore1VPlus1;
 
 		internal virtual System.Windows.Forms.Button btnScore1VPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -454,7 +430,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnNewGame;
 
 		internal virtual System.Windows.Forms.Button btnNewGame {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -478,7 +453,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnExit;
 
 		internal virtual System.Windows.Forms.Button btnExit {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -502,7 +476,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnNewBatter;
 
 		internal virtual System.Windows.Forms.Button btnNewBatter {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -526,7 +499,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnNextHalfInning;
 
 		internal virtual System.Windows.Forms.Button btnNextHalfInning {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -550,7 +522,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _tlpBases;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel tlpBases {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -559,7 +530,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _tlpBases = value; }
 		}
-		private System.Windows.Forms.Button _btnBase3;
 
 		internal virtual System.Windows.Forms.Button btnBase3 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -583,7 +553,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnBase2;
 
 		internal virtual System.Windows.Forms.Button btnBase2 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -607,7 +576,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnBase1;
 
 		internal virtual System.Windows.Forms.Button btnBase1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -631,7 +599,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel13;
 
 		internal virtual System.Windows.Forms.TableLayoutPanel TableLayoutPanel13 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -640,7 +607,6 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _TableLayoutPanel13 = value; }
 		}
-		private System.Windows.Forms.Button _btnOutMinus1;
 
 		internal virtual System.Windows.Forms.Button btnOutMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -664,7 +630,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnOutPlus1;
 
 		internal virtual System.Windows.Forms.Button btnOutPlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -688,7 +653,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnStrikePlus1;
 
 		internal virtual System.Windows.Forms.Button btnStrikePlus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]
@@ -712,7 +676,6 @@ namespace Baseball_Scoreboard_Pro
 				}
 			}
 		}
-		private System.Windows.Forms.Button _btnStrikeMinus1;
 
 		internal virtual System.Windows.Forms.Button btnStrikeMinus1 {
 			[System.Diagnostics.DebuggerNonUserCode()]

@@ -17,13 +17,12 @@ namespace GALRARIX.HttpRemote
         /// <summary>
         /// Command receivers have been added to the remote content.
         /// </summary>
-        /// <param name="sender">The sender, normally a <see cref="IRemoteContent">RemoteContent</see> object.</param>
         event CommandReceiversAddedEventHandler CommandReceiversAdded;
         /// <summary>
-        /// Callback for CommandReceiversAdded. It carries only the sender, so handlers read the
-        /// receivers from that object's CommandReceivers list.
+        /// Callback for CommandReceiversAdded.
         /// </summary>
-        delegate void CommandReceiversAddedEventHandler(object sender);
+        /// <param name="CommandReceivers">The receivers that were added.</param>
+        delegate void CommandReceiversAddedEventHandler(List<RemoteFieldBase> CommandReceivers);
 
         /// <summary>
         /// Remote fields to make available to the src on device.

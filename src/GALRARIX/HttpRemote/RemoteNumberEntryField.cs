@@ -4,6 +4,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
+using CommandReceiversAddedEventHandler = GALRARIX.HttpRemote.IRemoteContent.CommandReceiversAddedEventHandler;
 
 namespace GALRARIX.HttpRemote
 {

@@ -140,7 +140,9 @@ namespace GALRARIX.NetworkConnection {
 			}
 			// m_oClient is cleared only after the stream and socket are closed. The pending read
 			// then fails and raises Disonnected through ClientDisconnectedHandler.
-			NetCommon.ClientDisconnect(ref m_oClient);
+			// Closed through a copy: the failing read may clear m_oClient on a socket thread meanwhile.
+			TcpClient OldClient = m_oClient;
+			NetCommon.ClientDisconnect(ref OldClient);
 			m_oClient = null;
 		}
 		public bool IsConnected {
