@@ -15,44 +15,68 @@ namespace Baseball_Scoreboard_Pro
         internal virtual TableLayoutPanel TableLayoutPanel11 { get; set; }
         internal virtual TableLayoutPanel TableLayoutPanel7 { get; set; }
         internal virtual TableLayoutPanel TableLayoutPanel9 { get; set; }
-        internal virtual Button btnBallMinus1 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnBallMinus1 { get { return _btnBallMinus1; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnBallMinus1, value, btnBallMinus1_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnBallMinus1 = value; } }
 
-        internal virtual Button btnBallPlus1 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnBallPlus1 { get { return _btnBallPlus1; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnBallPlus1, value, btnBallPlus1_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnBallPlus1 = value; } }
 
         internal virtual TableLayoutPanel TableLayoutPanel5 { get; set; }
-        internal virtual Button btnPitchMinus1 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnPitchMinus1 { get { return _btnPitchMinus1; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnPitchMinus1, value, btnPitchMinus1_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnPitchMinus1 = value; } }
 
-        internal virtual Button btnPitchPlus1 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnPitchPlus1 { get { return _btnPitchPlus1; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnPitchPlus1, value, btnPitchPlus1_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnPitchPlus1 = value; } }
 
         internal virtual Label lblPitchCount { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
-        internal virtual GALRARIX.LED.LEDNumber lednPitchCountAtBat { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual GALRARIX.LED.LEDNumber lednPitchCountAtBat { get { return _lednPitchCountAtBat; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_lednPitchCountAtBat, value, Enter: HighlightElement_Enter); _lednPitchCountAtBat = value; } }
         internal virtual Label lblBall { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
-        internal virtual GALRARIX.LED.LEDNumber lednBall { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
-        internal virtual GALRARIX.LED.LEDNumber lednStrike { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual GALRARIX.LED.LEDNumber lednBall { get { return _lednBall; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_lednBall, value, Enter: HighlightElement_Enter); _lednBall = value; } }
+        internal virtual GALRARIX.LED.LEDNumber lednStrike { get { return _lednStrike; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_lednStrike, value, Enter: HighlightElement_Enter); _lednStrike = value; } }
         internal virtual Label lblStrike { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
-        internal virtual GALRARIX.LED.LEDNumber lednOut { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual GALRARIX.LED.LEDNumber lednOut { get { return _lednOut; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_lednOut, value, Enter: HighlightElement_Enter); _lednOut = value; } }
         internal virtual Label lblOut { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
         internal virtual Panel pnlScoreboard { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
         internal virtual Label lblField { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
         internal virtual Panel pnlField { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
-        internal virtual GALRARIX.Common.DiamondShape diaBase1 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual GALRARIX.Common.DiamondShape diaBase1 { get { return _diaBase1; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_diaBase1, value, diaBase1_Click); _diaBase1 = value; } }
 
-        internal virtual GALRARIX.Common.DiamondShape diaBase2 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual GALRARIX.Common.DiamondShape diaBase2 { get { return _diaBase2; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_diaBase2, value, diaBase2_Click); _diaBase2 = value; } }
 
-        internal virtual GALRARIX.Common.DiamondShape diaBase3 { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual GALRARIX.Common.DiamondShape diaBase3 { get { return _diaBase3; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_diaBase3, value, diaBase3_Click); _diaBase3 = value; } }
 
         internal virtual Label lblPitchTeam { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
-        internal virtual Button btnNewPitcher { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnNewPitcher { get { return _btnNewPitcher; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnNewPitcher, value, btnNewPitcher_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnNewPitcher = value; } }
 
-        internal virtual Button btnOption { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnOption { get { return _btnOption; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnOption, value, btnOption_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnOption = value; } }
 
-        internal virtual Button btnHelp { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnHelp { get { return _btnHelp; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnHelp, value, btnHelp_Click, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown); _btnHelp = value; } }
 
-        internal virtual Button btnBuzzer { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnBuzzer { get { return _btnBuzzer; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnBuzzer, value, null, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown, btnBuzzer_MouseDown, btnBuzzer_MouseUp); _btnBuzzer = value; } }
 
-        internal virtual Button btnHorn { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual Button btnHorn { get { return _btnHorn; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { Rewire(_btnHorn, value, null, HighlightNothing_Enter, ArrowKeys_PreviewKeyDown, btnHorn_MouseDown, btnHorn_MouseUp); _btnHorn = value; } }
 
-        internal virtual NumericUpDown nudPitchCountAtBat { get; [MethodImplAttribute(MethodImplOptions.Synchronized)] set; }
+        internal virtual NumericUpDown nudPitchCountAtBat { get { return _nudPitchCountAtBat; } [MethodImplAttribute(MethodImplOptions.Synchronized)] set { if (_nudPitchCountAtBat != null) _nudPitchCountAtBat.ValueChanged -= nudPitchCountAtBat_ValueChanged; Rewire(_nudPitchCountAtBat, value, null, HighlightNothing_Enter); _nudPitchCountAtBat = value; if (value != null) value.ValueChanged += nudPitchCountAtBat_ValueChanged; } }
+
+        /// <summary>
+        /// Does for the controls above what the designer's wrapper setters do: detaches the given
+        /// handlers from the control being replaced and attaches them to the new one.
+        /// </summary>
+        private static void Rewire(Control OldControl, Control NewControl, EventHandler Click = null, EventHandler Enter = null, PreviewKeyDownEventHandler PreviewKeyDown = null, MouseEventHandler MouseDown = null, MouseEventHandler MouseUp = null)
+        {
+            if (OldControl != null)
+            {
+                OldControl.Click -= Click;
+                OldControl.Enter -= Enter;
+                OldControl.PreviewKeyDown -= PreviewKeyDown;
+                OldControl.MouseDown -= MouseDown;
+                OldControl.MouseUp -= MouseUp;
+            }
+            if (NewControl != null)
+            {
+                NewControl.Click += Click;
+                NewControl.Enter += Enter;
+                NewControl.PreviewKeyDown += PreviewKeyDown;
+                NewControl.MouseDown += MouseDown;
+                NewControl.MouseUp += MouseUp;
+            }
+        }
 
         private void frmController_FormClosed(object sender, FormClosedEventArgs e)
         {
