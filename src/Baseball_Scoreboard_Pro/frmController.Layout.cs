@@ -619,7 +619,7 @@ namespace Baseball_Scoreboard_Pro {
             // 
             btnBase3.BackColor = SystemColors.Control;
             btnBase3.Dock = DockStyle.Fill;
-            btnBase3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            btnBase3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             btnBase3.Location = new Point(0, 0);
             btnBase3.Margin = new Padding(1);
             btnBase3.Name = "btnBase3";
@@ -633,7 +633,7 @@ namespace Baseball_Scoreboard_Pro {
             // 
             btnBase2.BackColor = SystemColors.Control;
             btnBase2.Dock = DockStyle.Fill;
-            btnBase2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            btnBase2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             btnBase2.Location = new Point(0, 0);
             btnBase2.Margin = new Padding(1);
             btnBase2.Name = "btnBase2";
@@ -647,7 +647,7 @@ namespace Baseball_Scoreboard_Pro {
             // 
             btnBase1.BackColor = SystemColors.Control;
             btnBase1.Dock = DockStyle.Fill;
-            btnBase1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            btnBase1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             btnBase1.Location = new Point(0, 0);
             btnBase1.Margin = new Padding(1);
             btnBase1.Name = "btnBase1";
