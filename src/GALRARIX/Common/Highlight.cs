@@ -1,0 +1,87 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GALRARIX.Common
+{
+    /// <summary>
+    /// The frame drawn around the selected element of a form, in BackColor. It must sit on the
+    /// form (or the container the elements are placed in); the element may be nested deeper. The
+    /// control's Region is the frame only, so the element inside stays visible and clickable.
+    /// </summary>
+    internal class Highlight : UserControl
+    {
+        private const int cDefaultThickness = 3;
+        private bool m_HideHighlight;
+        private long m_lThickness;
+        private float m_fThicknessProportion = 1f;
+        private Control m_oElement;
+
+        public Highlight() : base()
+        {
+            SetStyle(ControlStyles.Selectable, false);
+            TabStop = false;
+            Visible = false;
+        }
+
+        /// <summary>When set, SelectedElement shows nothing unless told to show anyway.</summary>
+        public bool HideHighlight
+        {
+            get { return m_HideHighlight; }
+            set
+            {
+                m_HideHighlight = value;
+                if (value) { Visible = false; }
+            }
+        }
+
+        /// <summary>Frame width in pixels before ThicknessProportion; 0 gives the default, 3.</summary>
+        public long Thickness
+        {
+            get { return m_lThickness; }
+            set { m_lThickness = value; PlaceFrame(); }
+        }
+
+        /// <summary>Factor on Thickness, so the frame grows and shrinks with the form.</summary>
+        public float ThicknessProportion
+        {
+            get { return m_fThicknessProportion; }
+            set { m_fThicknessProportion = value; PlaceFrame(); }
+        }
+
+        /// <summary>
+        /// Moves the frame around Element, or hides it when Element is Nothing. While HideHighlight
+        /// is set it is shown only when AlwaysShow is true.
+        /// </summary>
+        public void SelectedElement(Control Element, bool AlwaysShow)
+        {
+            m_oElement = Element;
+            if (Element == null || (m_HideHighlight && !AlwaysShow))
+            {
+                Visible = false;
+                return;
+            }
+            PlaceFrame();
+            Visible = true;
+            BringToFront();
+        }
+
+        /// <summary>Hides the frame.</summary>
+        public void SelectNothing()
+        {
+            SelectedElement(null, false);
+        }
+
+        private void PlaceFrame()
+        {
+            if (m_oElement == null || Parent == null || m_oElement.Parent == null) { return; }
+            int iThickness = checked((int)Math.Max(1L, (long)Math.Round((m_lThickness > 0L ? m_lThickness : cDefaultThickness) * (double)m_fThicknessProportion)));
+            Rectangle oInner = Parent.RectangleToClient(m_oElement.Parent.RectangleToScreen(m_oElement.Bounds));
+            Rectangle oOuter = Rectangle.Inflate(oInner, iThickness, iThickness);
+            Bounds = oOuter;
+            var oFrame = new Region(new Rectangle(Point.Empty, oOuter.Size));
+            oFrame.Exclude(new Rectangle(iThickness, iThickness, oInner.Width, oInner.Height));
+            Region = oFrame;
+        }
+    }
+}
