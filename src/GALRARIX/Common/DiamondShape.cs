@@ -1,14 +1,12 @@
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace GALRARIX.Common
 {
     /// <summary>
     /// A base: a diamond filling the control, in BackColor when Lit and dark grey when not. The
-    /// corners outside the diamond are cut off (the control's Region), so what lies beneath
-    /// shows there and clicks there miss the base.
+    /// corners outside the diamond show the parent's background.
     /// </summary>
     internal class DiamondShape : UserControl
     {
@@ -18,9 +16,7 @@ namespace GALRARIX.Common
         public DiamondShape() : base()
         {
             Paint += new PaintEventHandler(DiamondShape_Paint);
-            SizeChanged += new System.EventHandler(DiamondShape_SizeChanged);
-            DoubleBuffered = true;
-            UpdateRegion();
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
         }
 
         /// <summary>Whether the base is lit (a runner is on it).</summary>
@@ -38,25 +34,23 @@ namespace GALRARIX.Common
             }
         }
 
-        private void UpdateRegion()
+        protected override void OnPaintBackground(PaintEventArgs e)
         {
-            using (var oPath = new GraphicsPath())
-            {
-                oPath.AddPolygon(new Point[] { new Point(Width / 2, 0), new Point(Width, Height / 2), new Point(Width / 2, Height), new Point(0, Height / 2) });
-                Region = new Region(oPath);
-            }
-        }
-
-        private void DiamondShape_SizeChanged(object sender, System.EventArgs e)
-        {
-            UpdateRegion();
+            // The parent's background is drawn beneath, shifted to this control's place.
+            if (Parent == null) { return; }
+            var oState = e.Graphics.Save();
+            e.Graphics.TranslateTransform(-Left, -Top);
+            InvokePaintBackground(Parent, new PaintEventArgs(e.Graphics, Bounds));
+            e.Graphics.Restore(oState);
         }
 
         private void DiamondShape_Paint(object sender, PaintEventArgs e)
         {
-            if (!m_Lit)
+            Point[] oPoints = { new Point(Width / 2, 0), new Point(Width, Height / 2), new Point(Width / 2, Height), new Point(0, Height / 2) };
+            using (var oBrush = new SolidBrush(m_Lit ? BackColor : m_oUnlitColor))
             {
-                e.Graphics.Clear(m_oUnlitColor);
+                e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+                e.Graphics.FillPolygon(oBrush, oPoints);
             }
         }
     }

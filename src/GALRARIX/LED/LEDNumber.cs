@@ -158,8 +158,7 @@ namespace GALRARIX.LED
             m_oDigits.Clear();
             for (int I = 1; I <= iCount; I++)
             {
-                var oDigit = new LEDDigit();
-                oDigit.TabStop = false;
+                LEDDigit oDigit = new UnselectableDigit();
                 oDigit.DigitType = m_lDigitType;
                 oDigit.FontSize = m_iFontSize;
                 oDigit.FontDigitFont = m_oFontDigitFont;
@@ -219,6 +218,19 @@ namespace GALRARIX.LED
             // Clicking anywhere on the number, its digits included, gives the number itself the
             // focus, so its KeyDown, Enter and Leave events fire.
             Focus();
+        }
+
+        /// <summary>
+        /// A digit that never takes the focus, so a click on it leaves the focus with the LEDNumber
+        /// or LEDTime holding it (a container hands its focus on to a focused child).
+        /// </summary>
+        internal class UnselectableDigit : LEDDigit
+        {
+            public UnselectableDigit() : base()
+            {
+                SetStyle(ControlStyles.Selectable, false);
+                TabStop = false;
+            }
         }
 
         private void LEDNumber_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)

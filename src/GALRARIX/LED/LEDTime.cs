@@ -169,8 +169,7 @@ namespace GALRARIX.LED
             }
             while (m_oDigits.Count < iCount)
             {
-                var oDigit = new LEDDigit();
-                oDigit.TabStop = false;
+                LEDDigit oDigit = new LEDNumber.UnselectableDigit();
                 oDigit.DigitType = m_lDigitType;
                 oDigit.FontSize = m_iFontSize;
                 oDigit.FontDigitFont = m_oFontDigitFont;
