@@ -75,8 +75,7 @@ namespace GALRARIX.Options
             //
             // ColorSelect
             //
-            AutoScaleDimensions = new SizeF(6f, 13f);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.Inherit;
             BackColor = Color.Transparent;
             Controls.Add(lblName);
             Controls.Add(pnlColor);

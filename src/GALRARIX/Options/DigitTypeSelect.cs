@@ -59,8 +59,7 @@ namespace GALRARIX.Options
             //
             // DigitTypeSelect
             //
-            AutoScaleDimensions = new SizeF(6f, 13f);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.Inherit;
             BackColor = Color.Transparent;
             Controls.Add(lblName);
             Name = "DigitTypeSelect";
@@ -201,6 +200,23 @@ namespace GALRARIX.Options
             }
             SizeChanged += DigitTypeSelect_SizeChanged;
             UpdateSize();
+        }
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            lblName.Scale(factor);
+
+            // The box and digits are scaled by hand, as in KeySelect: ScaleChildren returns false
+            // and only the location is passed to the base class.
+            m_lBoxWidth = (long)Math.Round(m_lBoxWidth * factor.Width);
+            m_lDigitSize = (long)Math.Round(m_lDigitSize * factor.Height);
+            base.ScaleControl(factor, specified & BoundsSpecified.Location);
+            UpdateSize();
+        }
+
+        protected override bool ScaleChildren
+        {
+            get { return false; }
         }
     }
 }

@@ -106,8 +106,7 @@ namespace GALRARIX.Options
             //
             // SoundSelect
             //
-            AutoScaleDimensions = new SizeF(6f, 13f);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.Inherit;
             BackColor = Color.Transparent;
             Controls.Add(lblName);
             Controls.Add(lblFileName);

@@ -63,8 +63,7 @@ namespace GALRARIX.Options
             //
             // TextSelect
             //
-            AutoScaleDimensions = new SizeF(6f, 13f);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.Inherit;
             BackColor = Color.Transparent;
             Controls.Add(lblName);
             Controls.Add(txtText);

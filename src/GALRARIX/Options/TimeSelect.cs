@@ -88,8 +88,7 @@ namespace GALRARIX.Options
             //
             // TimeSelect
             //
-            AutoScaleDimensions = new SizeF(6f, 13f);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.Inherit;
             BackColor = Color.Transparent;
             Controls.Add(lblName);
             Controls.Add(udHours);
