@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using GALRARIX.LED;
 using GALRARIX.Options;
@@ -92,6 +93,69 @@ namespace Baseball_Scoreboard_Pro.Tests
             Assert.Equal(Color.Red, Store.get_Color("Scores"));
             Assert.Equal(Color.Red, Select.SelectedColor);
             Select.Dispose();
+        }
+
+        private static KeySelect AddKeySelect(KeyTransfer Transfer, string ControlName, string KeyName)
+        {
+            var Select = new KeySelect { Name = ControlName };
+            Transfer.AddKeySelect(ref Select, ref KeyName);
+            return Select;
+        }
+
+        /// <summary>
+        /// A key pressed on the control, as the form sends it.
+        /// </summary>
+        private static void PressKey(KeySelect Select, Keys Key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Select, new object[] { new KeyEventArgs(Key) });
+        }
+
+        [Fact]
+        public void KeyTransferLoadFromDefaultsPutsTheDefaultKeysBack()
+        {
+            var Store = NewStore();
+            var Transfer = new KeyTransfer(ref Store);
+            var ksBuzzer = AddKeySelect(Transfer, "ksBuzzer", "Buzzer");
+            Transfer.LoadFromStore("");
+            Assert.Equal(Keys.Z, ksBuzzer.KeyCode);
+
+            ksBuzzer.KeyCode = Keys.Q;
+            Assert.Equal(Keys.Q, Store["Buzzer"]);
+
+            Transfer.LoadFromDefaults("");
+            Assert.Equal(Keys.Z, Store["Buzzer"]);
+            Assert.Equal(Keys.Z, ksBuzzer.KeyCode);
+            ksBuzzer.Dispose();
+        }
+
+        [Fact]
+        public void KeyInUseIsReportedInItsGroupAndADisallowedKeyIsRefused()
+        {
+            var Store = NewStore();
+            Store.AddKey("Horn", "Scoreboard", Keys.X);
+            Store.AddKey("NewGame", "Game", Keys.Z);
+            var Transfer = new KeyTransfer(ref Store);
+            var ksBuzzer = AddKeySelect(Transfer, "ksBuzzer", "Buzzer");
+            var ksHorn = AddKeySelect(Transfer, "ksHorn", "Horn");
+            var ksNewGame = AddKeySelect(Transfer, "ksNewGame", "NewGame");
+            Transfer.LoadFromStore("");
+
+            Assert.Same(ksBuzzer, Transfer.GetKeyUser(Keys.Z, "Scoreboard"));
+            Assert.Same(ksNewGame, Transfer.GetKeyUser(Keys.Z, "Game"));
+            Assert.Null(Transfer.GetKeyUser(Keys.Q, "Scoreboard"));
+
+            // Return asks for a key; F1 (help) is the program's own and is refused.
+            PressKey(ksHorn, Keys.Return);
+            PressKey(ksHorn, Keys.F1);
+            Assert.Equal(Keys.X, ksHorn.KeyCode);
+            Assert.Equal(Keys.X, Store["Horn"]);
+            Assert.Equal("Choose Another", ksHorn.lblKey.Text);
+
+            PressKey(ksHorn, Keys.H);
+            Assert.Equal(Keys.H, Store["Horn"]);
+            ksBuzzer.Dispose();
+            ksHorn.Dispose();
+            ksNewGame.Dispose();
         }
     }
 }
