@@ -55,13 +55,14 @@ namespace GALRARIX.Common
         }
 
         /// <summary>
-        /// Moves the frame around Element, or hides it when Element is Nothing. While HideHighlight
-        /// is set it is shown only when AlwaysShow is true.
+        /// Moves the frame around Element, or hides it when Element is Nothing (or is not placed
+        /// on anything, as a form). While HideHighlight is set it is shown only when AlwaysShow is
+        /// true.
         /// </summary>
         public void SelectedElement(Control Element, bool AlwaysShow)
         {
             m_oElement = Element;
-            if (Element == null || (m_HideHighlight && !AlwaysShow))
+            if (Element == null || Element.Parent == null || Parent == null || (m_HideHighlight && !AlwaysShow))
             {
                 Visible = false;
                 return;
