@@ -103,7 +103,10 @@ namespace Microsoft.VisualBasic.PowerPacks
         {
             // A shape is in one container only.
             if (item.Parent != null)
+            {
                 item.Parent.Shapes.Remove(item);
+                index = System.Math.Min(index, Count);
+            }
             base.InsertItem(index, item);
             item.SetParent(m_oOwner);
             m_oOwner.Invalidate();
