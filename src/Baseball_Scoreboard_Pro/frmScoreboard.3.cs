@@ -1513,5 +1513,21 @@ namespace Baseball_Scoreboard_Pro
                 _m_oScore10HRemote = value;
             }
         }
+
+        private GALRARIX.HttpRemote.RemoteNumber _m_oScore10VRemote;
+
+        private GALRARIX.HttpRemote.RemoteNumber m_oScore10VRemote
+        {
+            get
+            {
+                return _m_oScore10VRemote;
+            }
+
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                _m_oScore10VRemote = value;
+            }
+        }
     }
 }
