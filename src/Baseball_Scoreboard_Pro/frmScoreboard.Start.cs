@@ -258,7 +258,6 @@ namespace Baseball_Scoreboard_Pro
             ApplyOptions();
 
             // While the program is not registered, the check comes back now and then.
-            modScoreboard.MyReg.UnlicensedNoticeContainers = new List<ContainerControl>();
             tmrReg.Enabled = !IsRegistered(modScoreboard.MyReg[0L]);
 
             RemoteInitialize();
