@@ -302,6 +302,7 @@ namespace Baseball_Scoreboard_Pro
             tasBottomRow = new TextAutoSize(false, lblInning1, lblInning2, lblInning3, lblInning4, lblInning5, lblInning6, lblInning7, lblInning8, lblInning9, lblInning10, lblRuns, lblHits, lblErr);
             tasPitchTeam = new TextAutoSize(false, lblPitchTeam);
             RefreshFonts();
+            ControllerApplyOptions();
         }
 
         private void frmScoreboard_SizeChanged(object sender, EventArgs e)
@@ -410,6 +411,13 @@ namespace Baseball_Scoreboard_Pro
         /// </summary>
         private void hPitchCountAtBat_ValueChanged(string NewValue, NumberHandler.ValueChangedReason Reason)
         {
+            if (m_oController == null)
+                return;
+            // SkipUpdatingHandler keeps the box from sending the value straight back.
+            bool bSkip = m_oController.SkipUpdatingHandler;
+            m_oController.SkipUpdatingHandler = true;
+            m_oController.nudPitchCountAtBat.Value = Conversions.ToDecimal(Conversion.Val(NewValue));
+            m_oController.SkipUpdatingHandler = bSkip;
         }
 
         //************************************************************
@@ -640,6 +648,7 @@ namespace Baseball_Scoreboard_Pro
             MyHighlight.Thickness = Conversions.ToLong(o.get_Text(modScoreboard.cTSelectedThickness));
 
             RefreshFonts();
+            ControllerApplyOptions();
         }
 
         /// <summary>
