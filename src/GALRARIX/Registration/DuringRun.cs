@@ -141,7 +141,11 @@ namespace GALRARIX.Registration
 				Icon = m_oReg.Icon;
 				picIcon.Image = m_oReg.Icon.ToBitmap();
 			}
-			string sMessage = "This copy of " + m_oReg.ProgramName + " is not registered. " + m_oReg.RegistrationStatusText(ProgramCode);
+			string sMessage = m_oReg.RegistrationStatusText(ProgramCode);
+			if (m_oReg[ProgramCode] == RegMain.RegistrationStatusEnum.Unregistered)
+			{
+				sMessage = "This copy of " + m_oReg.ProgramName + " is not registered.";
+			}
 			if (FeaturesNotPurchasedMessages != null)
 			{
 				foreach (object oMessage in FeaturesNotPurchasedMessages)
@@ -267,7 +271,6 @@ namespace GALRARIX.Registration
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new Size(420, 216);
-			ControlBox = false;
 			Controls.Add(picIcon);
 			Controls.Add(lblProgram);
 			Controls.Add(lblMessage);

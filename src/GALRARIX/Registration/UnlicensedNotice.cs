@@ -10,13 +10,13 @@ namespace GALRARIX.Registration
 	/// <summary>
 	/// The notice RegMain lays over each of its UnlicensedNoticeContainers while the DuringRun
 	/// reminder shows. Between UpdateSizeStart and UpdateSizeEnd it covers its container's client
-	/// area and follows its size.
+	/// area and follows its size. It paints its text itself, so the text keeps ForeColor while the
+	/// modal reminder disables the container.
 	/// </summary>
 	[DesignerGenerated]
 	internal sealed class UnlicensedNotice : UserControl
 	{
 		private IContainer components;
-		private Label lblNotice;
 		private Control m_oContainer;
 		
 		public UnlicensedNotice()
@@ -48,8 +48,13 @@ namespace GALRARIX.Registration
 		private void Container_Resize(object sender, EventArgs e)
 		{
 			Bounds = m_oContainer.ClientRectangle;
-			float fSize = Math.Max(8f, Math.Min(Width, Height) / 10f);
-			lblNotice.Font = new Font(lblNotice.Font.FontFamily, fSize, FontStyle.Bold, GraphicsUnit.Pixel);
+			Font = new Font(Font.FontFamily, Math.Max(8f, Math.Min(Width, Height) / 10f), FontStyle.Bold, GraphicsUnit.Pixel);
+		}
+		
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
 		}
 		
 		[DebuggerNonUserCode]
@@ -72,16 +77,11 @@ namespace GALRARIX.Registration
 		[DebuggerStepThrough]
 		private void InitializeComponent()
 		{
-			lblNotice = new Label();
 			SuspendLayout();
-			lblNotice.BackColor = Color.Transparent;
-			lblNotice.Dock = DockStyle.Fill;
-			lblNotice.Name = "lblNotice";
-			lblNotice.Text = "Unlicensed copy - not registered";
-			lblNotice.TextAlign = ContentAlignment.MiddleCenter;
-			Controls.Add(lblNotice);
 			Name = "UnlicensedNotice";
 			Size = new Size(300, 100);
+			Text = "Unlicensed copy - not registered";
+			SetStyle(ControlStyles.ResizeRedraw, true);
 			ResumeLayout(false);
 		}
 	}
