@@ -317,6 +317,17 @@ namespace Baseball_Scoreboard_Pro
             }
         }
 
+        /// <summary>
+        /// Shapes are not controls, so the form's scaling would pass the frame by.
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Microsoft.VisualBasic.PowerPacks.ShapeContainer shapeContainer = ShapeContainer1;
+            CommonFunctions.ScaleShapes(ref shapeContainer, factor, specified);
+            ShapeContainer1 = shapeContainer;
+            base.ScaleControl(factor, specified);
+        }
+
         private void RefreshFonts()
         {
             if (!Information.IsNothing(tasNames))

@@ -116,6 +116,28 @@ namespace Baseball_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void ClickingANumberMovesTheHighlightAroundIt()
+        {
+            var Scoreboard = StartScoreboard();
+            try
+            {
+                Scoreboard.Show();
+                Raise(Scoreboard.lednScore3H, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Application.DoEvents();
+                // The frame's top bar lies along the number's top edge.
+                Rectangle Number = Scoreboard.lednScore3H.Bounds;
+                Rectangle TopBar = Scoreboard.MyHighlight.Bounds;
+                Assert.True(Scoreboard.MyHighlight.Visible);
+                Assert.Equal(Number.Top, TopBar.Bottom);
+                Assert.True(TopBar.Left < Number.Left && TopBar.Right > Number.Right, TopBar + " around " + Number);
+            }
+            finally
+            {
+                CloseScoreboard();
+            }
+        }
+
+        [Fact]
         public void AnOptionSavedInOneRunIsAppliedInTheNext()
         {
             try

@@ -216,8 +216,9 @@ namespace GALRARIX.LED
         private void ctl_MouseDown(object sender, MouseEventArgs e)
         {
             // Clicking anywhere on the number, its digits included, gives the number itself the
-            // focus, so its KeyDown, Enter and Leave events fire.
-            Focus();
+            // focus, so its KeyDown, Enter and Leave events fire (Mono raises Enter and Leave
+            // only when the focus comes through Select).
+            Select();
         }
 
         /// <summary>
