@@ -72,6 +72,7 @@ namespace Baseball_Scoreboard_Pro
             Base3.AddDiamond(Controller.diaBase3);
             hPitchCountAtBat_ValueChanged(hPitchCountAtBat.Value, NumberHandler.ValueChangedReason.ValueProperty);
             lblPitchTeam.TextChanged += lblPitchTeam_TextChanged;
+            FormClosed += frmScoreboard_FormClosed;
         }
 
         /// <summary>
@@ -82,7 +83,8 @@ namespace Baseball_Scoreboard_Pro
         {
             foreach (Control oTarget in Targets)
             {
-                Control[] aSources = Controls.Find(oTarget.Name, true);
+                // Controls inside the displays (an LED's digits) have no name and no counterpart.
+                Control[] aSources = string.IsNullOrEmpty(oTarget.Name) ? new Control[0] : Controls.Find(oTarget.Name, true);
                 if (aSources.Length > 0)
                 {
                     Control oSource = aSources[0];
@@ -104,6 +106,16 @@ namespace Baseball_Scoreboard_Pro
                 }
                 ControllerCopyLook(oTarget.Controls);
             }
+        }
+
+        /// <summary>
+        /// The program ends with this window, and the control screen closes with it, so that it
+        /// saves its size and position (its FormClosed) as this window saves its own.
+        /// </summary>
+        private void frmScoreboard_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (!m_oController.IsDisposed)
+                m_oController.Close();
         }
 
         private void lblPitchTeam_TextChanged(object sender, System.EventArgs e)
