@@ -1486,6 +1486,7 @@ namespace Baseball_Scoreboard_Pro {
             TableLayoutPanel20.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
             TableLayoutPanel20.Size = new Size(58, 24);
             TableLayoutPanel20.TabIndex = 88;
+            // A spare -1/+1 pair with no handler: the runs total is the sum of the innings.
             TableLayoutPanel20.Visible = false;
             // 
             // Button13
