@@ -40,26 +40,26 @@ namespace Baseball_Scoreboard_Pro
 
             // Clear value is handled by the selected number itself (its ClearKey), and every other
             // key reaches the selected LED's typed entry.
-            GALRARIX.Options.OptionStore Keys = modScoreboard.SBOptions;
-            if (Key == Keys[modScoreboard.cKBallCountPlus1])
+            GALRARIX.Options.OptionStore KeyOptions = modScoreboard.SBOptions;
+            if (Key == KeyOptions[modScoreboard.cKBallCountPlus1])
                 AddOne(hBall);
-            else if (Key == Keys[modScoreboard.cKStrikeCountPlus1])
+            else if (Key == KeyOptions[modScoreboard.cKStrikeCountPlus1])
                 AddOne(hStrike);
-            else if (Key == Keys[modScoreboard.cKOutCountPlus1])
+            else if (Key == KeyOptions[modScoreboard.cKOutCountPlus1])
                 AddOne(hOut);
-            else if (Key == Keys[modScoreboard.cKPitchCountPlus1])
+            else if (Key == KeyOptions[modScoreboard.cKPitchCountPlus1])
                 AddOne(hPitchCountAtBat);
-            else if (Key == Keys[modScoreboard.cKNewBatter])
+            else if (Key == KeyOptions[modScoreboard.cKNewBatter])
                 BatterNew();
-            else if (Key == Keys[modScoreboard.cKNewInning])
+            else if (Key == KeyOptions[modScoreboard.cKNewInning])
                 InningNextHalf();
-            else if (Key == Keys[modScoreboard.cKNewPitcher])
+            else if (Key == KeyOptions[modScoreboard.cKNewPitcher])
                 PitcherNew();
-            else if (Key == Keys[modScoreboard.cKNewGame])
+            else if (Key == KeyOptions[modScoreboard.cKNewGame])
                 NewGameWithPrompt();
-            else if (Key == Keys[modScoreboard.cKBuzzer])
+            else if (Key == KeyOptions[modScoreboard.cKBuzzer])
                 BuzzerStart();
-            else if (Key == Keys[modScoreboard.cKHorn])
+            else if (Key == KeyOptions[modScoreboard.cKHorn])
                 HornStart();
             else
                 return;
@@ -128,10 +128,7 @@ namespace Baseball_Scoreboard_Pro
         {
             if (Interaction.MsgBox("Are you sure you want to start a new game?", MsgBoxStyle.Question | MsgBoxStyle.YesNo, "New Game?") != MsgBoxResult.Yes)
                 return;
-            foreach (GALRARIX.Handlers.NumberHandler Number in new GALRARIX.Handlers.NumberHandler[] {
-                hScore1V, hScore2V, hScore3V, hScore4V, hScore5V, hScore6V, hScore7V, hScore8V, hScore9V, hScore10V,
-                hScore1H, hScore2H, hScore3H, hScore4H, hScore5H, hScore6H, hScore7H, hScore8H, hScore9H, hScore10H,
-                hRunsV, hRunsH, hHitsV, hHitsH, hErrV, hErrH, hBall, hStrike, hOut, hPitchCountAtBat })
+            foreach (GALRARIX.Handlers.NumberHandler Number in AllNumbers())
                 Number.Value = "0";
             Base1.Lit = false;
             Base2.Lit = false;

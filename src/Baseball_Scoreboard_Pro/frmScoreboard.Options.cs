@@ -7,14 +7,6 @@ namespace Baseball_Scoreboard_Pro
     internal partial class frmScoreboard
     {
         /// <summary>
-        /// The splash shows over the scoreboard once it is on screen.
-        /// </summary>
-        private void frmScoreboard_Shown(object sender, EventArgs e)
-        {
-            ShowSplash();
-        }
-
-        /// <summary>
         /// Help follows the splash when its box is ticked.
         /// </summary>
         internal void ShowSplash()

@@ -208,6 +208,9 @@ namespace Baseball_Scoreboard_Pro
         {
             Load += frmScoreboard_Load;
             SizeChanged += frmScoreboard_SizeChanged;
+            FormClosing += frmScoreboard_FormClosing;
+            KeyDown += frmScoreboard_KeyDown;
+            KeyUp += frmScoreboard_KeyUp;
 
             // RedrawCover takes its target by ref, and C# cannot pass this by ref.
             Control coverTarget = this;
@@ -216,6 +219,8 @@ namespace Baseball_Scoreboard_Pro
             // This call is required by the Windows Form Designer.
             InitializeComponent();
             tmrReg.Tick += tmrReg_Tick;
+            // The keys act whichever number has the focus.
+            KeyPreview = true;
 
             // One handler per number, its bounds from its LED. Totals first, so the innings' sums
             // always have somewhere to go.
@@ -621,6 +626,7 @@ namespace Baseball_Scoreboard_Pro
             lblStrike.Text = o.get_Text(modScoreboard.cTStrike);
             lblOut.Text = o.get_Text(modScoreboard.cTOut);
             lblField.Text = o.get_Text(modScoreboard.cTField);
+            SetPitchingTeam(m_bHomePitching);
             if (Operators.CompareString(o.get_Text(modScoreboard.cTShowPitchCount), "1", false) == 0)
                 lblPitchCount.Text = o.get_Text(modScoreboard.cTPitchCount);
             else
@@ -642,15 +648,20 @@ namespace Baseball_Scoreboard_Pro
                 Number.DigitType = o.get_DigitType(modScoreboard.cDDigitType);
             foreach (LEDNumber Number in aInningStats)
                 Number.DigitType = o.get_DigitType(modScoreboard.cDDigitType);
-            foreach (NumberHandler Number in new NumberHandler[] {
-                hScore1V, hScore2V, hScore3V, hScore4V, hScore5V, hScore6V, hScore7V, hScore8V, hScore9V, hScore10V,
-                hScore1H, hScore2H, hScore3H, hScore4H, hScore5H, hScore6H, hScore7H, hScore8H, hScore9H, hScore10H,
-                hRunsV, hRunsH, hHitsV, hHitsH, hErrV, hErrH, hBall, hStrike, hOut, hPitchCountAtBat })
+            foreach (NumberHandler Number in AllNumbers())
                 Number.ClearKey = o[modScoreboard.cKClearValue];
             MyHighlight.BackColor = o.get_Color(modScoreboard.cCSelectedElement);
             MyHighlight.Thickness = Conversions.ToLong(o.get_Text(modScoreboard.cTSelectedThickness));
 
             RefreshFonts();
+        }
+
+        private NumberHandler[] AllNumbers()
+        {
+            return new NumberHandler[] {
+                hScore1V, hScore2V, hScore3V, hScore4V, hScore5V, hScore6V, hScore7V, hScore8V, hScore9V, hScore10V,
+                hScore1H, hScore2H, hScore3H, hScore4H, hScore5H, hScore6H, hScore7H, hScore8H, hScore9H, hScore10H,
+                hRunsV, hRunsH, hHitsV, hHitsH, hErrV, hErrH, hBall, hStrike, hOut, hPitchCountAtBat };
         }
 
         /// <summary>

@@ -38,8 +38,9 @@ namespace Baseball_Scoreboard_Pro.Tests
             EventHandler Handler = null;
             Handler = (s, e) =>
             {
+                // Mono shows a message box as a modal form of its own, over any dialog that opened it.
                 foreach (Form Open in Application.OpenForms)
-                    if (Open.Modal && Open.Visible)
+                    if (Open.Modal && Open.Visible && Open.GetType().Name == "MessageBoxForm")
                     {
                         Application.Idle -= Handler;
                         Open.DialogResult = Answer;

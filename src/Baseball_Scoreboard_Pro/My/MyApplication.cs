@@ -41,6 +41,15 @@ namespace Baseball_Scoreboard_Pro.My
         protected override void OnCreateMainForm()
         {
             MainForm = MyProject.Forms.frmScoreboard;
+            MainForm.Shown += MainForm_Shown;
+        }
+
+        /// <summary>
+        /// At every start the splash shows over the scoreboard once it is on screen.
+        /// </summary>
+        private void MainForm_Shown(object sender, EventArgs e)
+        {
+            MyProject.Forms.frmScoreboard.ShowSplash();
         }
 
         private void MyApplication_Startup(object sender, StartupEventArgs e)
