@@ -3,133 +3,163 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
-using GALRARIX.Handlers;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Baseball_Scoreboard_Pro.My;
 using GALRARIX.HttpRemote;
 using Xunit;
 
 namespace Baseball_Scoreboard_Pro.Tests
 {
+    /// <summary>
+    /// The scoreboard's web remote, started through RemoteSetServerRunning on 127.0.0.1 with a
+    /// port the system gives.
+    /// </summary>
+    [Collection("Scoreboard")]
     public class WebRemoteTests
     {
+        private const string TestProgram = "WebRemoteTests Program";
         private const string User = "tester";
         private const string Pass = "remote-test";
 
         /// <summary>
-        /// Sends one request to 127.0.0.1; gives the status, the WWW-Authenticate header and the body.
+        /// Sends one request to the server and gives the status, the WWW-Authenticate header and
+        /// the body. The server answers on the window's thread, so its messages are pumped meanwhile.
         /// </summary>
-        internal static Tuple<int, string, string> Request(int Port, string Method, bool WithCredentials, string Body)
+        private static Tuple<int, string, string> Request(HttpRemoteServer Server, string Method, bool WithCredentials, string Body)
         {
-            var Req = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/");
-            Req.Method = Method;
-            Req.Timeout = 10000;
-            if (WithCredentials)
-                Req.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Pass));
-            if (Body != null)
+            int Port = Server.LocalEndPoint.Port;
+            var Sending = Task.Run(() =>
             {
-                byte[] Bytes = Encoding.UTF8.GetBytes(Body);
-                Req.ContentType = "application/json";
-                Req.ContentLength = Bytes.Length;
-                using (var S = Req.GetRequestStream())
-                    S.Write(Bytes, 0, Bytes.Length);
-            }
-            HttpWebResponse Resp;
-            try
+                var Req = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/");
+                Req.Method = Method;
+                Req.Timeout = 10000;
+                if (WithCredentials)
+                    Req.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Pass));
+                if (Body != null)
+                {
+                    byte[] Bytes = Encoding.UTF8.GetBytes(Body);
+                    Req.ContentType = "application/json";
+                    Req.ContentLength = Bytes.Length;
+                    using (var S = Req.GetRequestStream())
+                        S.Write(Bytes, 0, Bytes.Length);
+                }
+                HttpWebResponse Resp;
+                try
+                {
+                    Resp = (HttpWebResponse)Req.GetResponse();
+                }
+                catch (WebException ex) when (ex.Response != null)
+                {
+                    Resp = (HttpWebResponse)ex.Response;
+                }
+                using (Resp)
+                using (var R = new StreamReader(Resp.GetResponseStream()))
+                    return Tuple.Create((int)Resp.StatusCode, Resp.Headers["WWW-Authenticate"], R.ReadToEnd());
+            });
+            var Until = DateTime.Now.AddSeconds(15);
+            while (!Sending.IsCompleted && DateTime.Now < Until)
             {
-                Resp = (HttpWebResponse)Req.GetResponse();
+                Application.DoEvents();
+                Thread.Sleep(5);
             }
-            catch (WebException ex) when (ex.Response != null)
-            {
-                Resp = (HttpWebResponse)ex.Response;
-            }
-            using (Resp)
-            using (var R = new StreamReader(Resp.GetResponseStream()))
-                return Tuple.Create((int)Resp.StatusCode, Resp.Headers["WWW-Authenticate"], R.ReadToEnd());
+            return Sending.Result;
         }
 
-        private static string ChangeCommand(string Field, string Value)
+        private const string Plus1OnVisitors3 = "{\"Field\":\"Score3V\",\"Action\":\"change\",\"Value\":\"1\"}";
+
+        /// <summary>
+        /// The scoreboard with its remote started on 127.0.0.1, port automatic (none preferred).
+        /// </summary>
+        private static frmScoreboard StartScoreboardRemote()
         {
-            return "{\"Field\":\"" + Field + "\",\"Action\":\"change\",\"Value\":\"" + Value + "\"}";
+            frmScoreboard.LoadOptions(TestProgram);
+            var Scoreboard = MyProject.Forms.frmScoreboard;
+            var Options = modScoreboard.m_oRemoteOptions;
+            Options.set_Text(modScoreboard.cTRemoteUsername, User);
+            Options.set_Text(modScoreboard.cTRemotePassword, Pass);
+            Options.set_Text(modScoreboard.cTRemotePortAuto, "True");
+            Options.set_Text(modScoreboard.cTRemotePortAutoPreferred, "0");
+            var Server = Scoreboard.m_oRemoteServer;
+            Scoreboard.RemoteConfigureServerFromOptions(ref Server, ref Options);
+            Server.LocalAddress = IPAddress.Loopback;
+            string ProgramName = TestProgram;
+            Scoreboard.RemoteSetServerRunning(true, ref Server, ref Options, ref ProgramName);
+            Assert.True(Server.Running);
+            Assert.Equal(Server.LocalEndPoint.Port.ToString(), Options.get_Text(modScoreboard.cTRemotePortAutoPreferred));
+            return Scoreboard;
         }
 
         /// <summary>
-        /// A server on the remote page with one inning's number, its +1 button and set field.
+        /// Stops the remote (so RemoteRunning is saved False again) and lets the scoreboard go.
         /// </summary>
-        private static HttpRemoteServer StartServer(NumberHandler Handler)
+        private static void CloseScoreboardRemote(frmScoreboard Scoreboard)
         {
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-            string Field = "Score3V";
-            var Number = new RemoteNumber(ref Field, ref Handler);
-            var Content = new RemoteContentList();
-            Content.Add(Number.GetRemoteContentButtonChange(1));
-            Content.Add(Number.GetRemoteContentEntryField(40));
-            var Server = new HttpRemoteServer(Baseball_Scoreboard_Pro.My.Resources.Resources.index);
-            Server.ContentTokenHandlers.Add(new ContentTokenHandler("<!--REMOTE-CONTENT-->", Content));
-            Server.BasicAuthUsername = User;
-            Server.BasicAuthPassword = Pass;
-            Server.LocalAddress = IPAddress.Loopback;
-            Server.PortAuto = true;
-            Server.Start();
-            Assert.True(Server.Running);
-            return Server;
+            var Server = Scoreboard.m_oRemoteServer;
+            string ProgramName = TestProgram;
+            Scoreboard.RemoteSetServerRunning(false, ref Server, ref modScoreboard.m_oRemoteOptions, ref ProgramName);
+            Assert.Equal("False", modScoreboard.m_oRemoteOptions.get_Text(modScoreboard.cTRemoteRunning));
+            MyProject.Forms.frmScoreboard = null;
         }
 
         [Fact]
-        public void PageNeedsCredentialsAndHoldsTheFields()
+        public void PageNeedsCredentialsAndHoldsTheInnings()
         {
-            var Server = StartServer(new NumberHandler(0, 99, false, false, false));
+            var Scoreboard = StartScoreboardRemote();
             try
             {
-                int Port = Server.LocalEndPoint.Port;
-                var Denied = Request(Port, "GET", false, null);
+                var Denied = Request(Scoreboard.m_oRemoteServer, "GET", false, null);
                 Assert.Equal(401, Denied.Item1);
                 Assert.StartsWith("Basic", Denied.Item2);
 
-                var Page = Request(Port, "GET", true, null);
+                var Page = Request(Scoreboard.m_oRemoteServer, "GET", true, null);
                 Assert.Equal(200, Page.Item1);
                 Assert.Contains("remote-field='Score3V' remote-class='number' remote-action='change' remote-value='1'", Page.Item3);
-                Assert.Contains("remote-action='set-entry'", Page.Item3);
+                Assert.Contains("remote-field='Score10H' remote-class='number' remote-action='set-entry'", Page.Item3);
                 Assert.DoesNotContain("<!--REMOTE-CONTENT-->", Page.Item3);
             }
             finally
             {
-                Server.Stop();
+                CloseScoreboardRemote(Scoreboard);
             }
         }
 
         [Fact]
-        public void PostedCommandChangesTheNumberOnce()
+        public void PostedChangeRaisesTheInningOnceAndTheRuns()
         {
-            var Handler = new NumberHandler(0, 99, false, false, false);
-            Handler.Value = "4";
-            var Server = StartServer(Handler);
+            var Scoreboard = StartScoreboardRemote();
             try
             {
-                var Answer = Request(Server.LocalEndPoint.Port, "POST", true, ChangeCommand("Score3V", "1"));
+                Scoreboard.hScore1V.Value = "1";
+                Scoreboard.hScore3V.Value = "2";
+                var Answer = Request(Scoreboard.m_oRemoteServer, "POST", true, Plus1OnVisitors3);
                 Assert.Equal(200, Answer.Item1);
-                // The number is on the page twice (button and entry field) but takes the command once.
-                Assert.Equal("5", Handler.Value);
+                // Score3V is on the page three times (-1, +1, set field) but takes the command once.
+                Assert.Equal("3", Scoreboard.hScore3V.Value);
+                Assert.Equal("4", Scoreboard.hRunsV.Value);
             }
             finally
             {
-                Server.Stop();
+                CloseScoreboardRemote(Scoreboard);
             }
         }
 
         [Fact]
-        public void CommandsAreNotAppliedWhileProcessMessagesIsFalse()
+        public void NothingChangesWhileProcessMessagesIsFalse()
         {
-            var Handler = new NumberHandler(0, 99, false, false, false);
-            var Server = StartServer(Handler);
+            var Scoreboard = StartScoreboardRemote();
             try
             {
-                Server.ProcessMessages = false;
-                var Answer = Request(Server.LocalEndPoint.Port, "POST", true, ChangeCommand("Score3V", "1"));
+                Scoreboard.hScore3V.Value = "2";
+                Scoreboard.m_oRemoteServer.ProcessMessages = false;
+                var Answer = Request(Scoreboard.m_oRemoteServer, "POST", true, Plus1OnVisitors3);
                 Assert.Equal(503, Answer.Item1);
-                Assert.Equal("0", Handler.Value);
+                Assert.Equal("2", Scoreboard.hScore3V.Value);
+                Assert.Equal("2", Scoreboard.hRunsV.Value);
             }
             finally
             {
-                Server.Stop();
+                CloseScoreboardRemote(Scoreboard);
             }
         }
     }
