@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -23,8 +24,25 @@ namespace Baseball_Scoreboard_Pro.Tests
         private const string Pass = "remote-test";
 
         /// <summary>
+        /// Under Mono every WindowsFormsSynchronizationContext posts to the thread that first made
+        /// one, which need not be this test's thread; the server is created under this context
+        /// instead, and Request runs what it posts on the test (the window's) thread.
+        /// </summary>
+        private class TestThreadContext : SynchronizationContext
+        {
+            public readonly ConcurrentQueue<Tuple<SendOrPostCallback, object>> Posted = new ConcurrentQueue<Tuple<SendOrPostCallback, object>>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                Posted.Enqueue(Tuple.Create(d, state));
+            }
+        }
+
+        private static TestThreadContext Context;
+
+        /// <summary>
         /// Sends one request to the server and gives the status, the WWW-Authenticate header and
-        /// the body. The server answers on the window's thread, so its messages are pumped meanwhile.
+        /// the body, running meanwhile what the server posts.
         /// </summary>
         private static Tuple<int, string, string> Request(HttpRemoteServer Server, string Method, bool WithCredentials, string Body)
         {
@@ -60,6 +78,9 @@ namespace Baseball_Scoreboard_Pro.Tests
             var Until = DateTime.Now.AddSeconds(15);
             while (!Sending.IsCompleted && DateTime.Now < Until)
             {
+                Tuple<SendOrPostCallback, object> Item;
+                while (Context.Posted.TryDequeue(out Item))
+                    Item.Item1(Item.Item2);
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
@@ -74,7 +95,15 @@ namespace Baseball_Scoreboard_Pro.Tests
         private static frmScoreboard StartScoreboardRemote()
         {
             frmScoreboard.LoadOptions(TestProgram);
+            // Not started by the scoreboard itself, even if a broken run left it saved as running.
+            modScoreboard.m_oRemoteOptions.set_Text(modScoreboard.cTRemoteRunning, "False");
+            var Previous = SynchronizationContext.Current;
+            Context = new TestThreadContext();
+            SynchronizationContext.SetSynchronizationContext(Context);
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             var Scoreboard = MyProject.Forms.frmScoreboard;
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+            SynchronizationContext.SetSynchronizationContext(Previous);
             var Options = modScoreboard.m_oRemoteOptions;
             Options.set_Text(modScoreboard.cTRemoteUsername, User);
             Options.set_Text(modScoreboard.cTRemotePassword, Pass);
