@@ -56,9 +56,7 @@ namespace Baseball_Scoreboard_Pro
         private void ControllerJoin(frmController Controller)
         {
             m_oController = Controller;
-            NumberHandler[] aHandlers = { hScore1V, hScore2V, hScore3V, hScore4V, hScore5V, hScore6V, hScore7V, hScore8V, hScore9V, hScore10V,
-                hScore1H, hScore2H, hScore3H, hScore4H, hScore5H, hScore6H, hScore7H, hScore8H, hScore9H, hScore10H,
-                hRunsV, hRunsH, hHitsV, hHitsH, hErrV, hErrH, hBall, hStrike, hOut, hPitchCountAtBat };
+            NumberHandler[] aHandlers = AllNumbers();
             LEDNumber[] aNumbers = { Controller.lednScore1V, Controller.lednScore2V, Controller.lednScore3V, Controller.lednScore4V, Controller.lednScore5V,
                 Controller.lednScore6V, Controller.lednScore7V, Controller.lednScore8V, Controller.lednScore9V, Controller.lednScore10V,
                 Controller.lednScore1H, Controller.lednScore2H, Controller.lednScore3H, Controller.lednScore4H, Controller.lednScore5H,
