@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Media;
 using System.Windows.Forms;
@@ -190,8 +191,17 @@ namespace Baseball_Scoreboard_Pro
         //************************************************************
         internal void ShowHelp()
         {
-            // Process.Start passes the address to the shell, which opens it in the default browser.
-            Process.Start("http://" + modScoreboard.cWebsiteURL);
+            string Address = "http://" + modScoreboard.cWebsiteURL;
+            try
+            {
+                // Process.Start passes the address to the shell, which opens it in the default browser.
+                Process.Start(Address);
+            }
+            catch (Win32Exception)
+            {
+                // With no browser to open, the user is told where the help is, and the game goes on.
+                Interaction.MsgBox("No web browser could be opened. The help is at " + Address + ".", MsgBoxStyle.Information, "Help");
+            }
         }
 
         private void frmScoreboard_FormClosing(object sender, FormClosingEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Baseball_Scoreboard_Pro.My;
 using Xunit;
@@ -33,8 +34,9 @@ namespace Baseball_Scoreboard_Pro.Tests
         /// <summary>
         /// Answers the message box that the next call shows, as the user would.
         /// </summary>
-        internal static void AnswerNextDialog(DialogResult Answer)
+        internal static StrongBox<bool> AnswerNextDialog(DialogResult Answer)
         {
+            var Answered = new StrongBox<bool>();
             EventHandler Handler = null;
             Handler = (s, e) =>
             {
@@ -44,10 +46,12 @@ namespace Baseball_Scoreboard_Pro.Tests
                     {
                         Application.Idle -= Handler;
                         Open.DialogResult = Answer;
+                        Answered.Value = true;
                         return;
                     }
             };
             Application.Idle += Handler;
+            return Answered;
         }
 
         [Fact]

@@ -118,9 +118,11 @@ namespace Baseball_Scoreboard_Pro.Tests
                 Splash.chkShowHelp.Checked = true;
                 Splash.btnOk.PerformClick();
             });
-            // No browser here: ShowHelp, which follows the ticked box, cannot open one.
-            Assert.Throws<System.ComponentModel.Win32Exception>(() => Scoreboard.ShowSplash());
+            // No browser here: ShowHelp, which follows the ticked box, says where the help is.
+            var HelpShown = GameTests.AnswerNextDialog(DialogResult.OK);
+            Scoreboard.ShowSplash();
             Assert.Equal("True", modScoreboard.SBOptions.get_Text(modScoreboard.cTShowHelpAfterSplash));
+            Assert.True(HelpShown.Value);
         }
     }
 }
