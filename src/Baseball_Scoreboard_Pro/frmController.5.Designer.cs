@@ -148,7 +148,7 @@ namespace Baseball_Scoreboard_Pro
             SkipUpdatingHandler = false;
         }
 
-        private void frmController_SizeChanged(object sender, EventArgs e)
+        internal void frmController_SizeChanged(object sender, EventArgs e)
         {
 
             if (!Information.IsNothing(m_oStretch))

@@ -46,6 +46,8 @@ namespace Baseball_Scoreboard_Pro
             m_oController.MyHighlight.BackColor = MyHighlight.BackColor;
             m_oController.MyHighlight.Thickness = MyHighlight.Thickness;
             m_oController.Show();
+            // Its texts are fitted when it is resized (AutoRefresh off), so they are fitted here too.
+            m_oController.frmController_SizeChanged(m_oController, System.EventArgs.Empty);
         }
 
         /// <summary>

@@ -206,14 +206,15 @@ namespace Baseball_Scoreboard_Pro
 
         private void frmScoreboard_FormClosing(object sender, FormClosingEventArgs e)
         {
-            CloseScoreboard(ref e);
+            CloseScoreboard(ref e, false);
         }
 
         /// <summary>
         /// Every window's closing comes here. Once the user has said Yes, the closings that follow
         /// (the scoreboard's own, and the control screen's as the program ends) pass unasked.
+        /// CloseThis is False in the scoreboard's own closing, which goes on by itself.
         /// </summary>
-        internal void CloseScoreboard(ref FormClosingEventArgs e)
+        internal void CloseScoreboard(ref FormClosingEventArgs e, bool CloseThis = true)
         {
             if (m_bClosing)
                 return;
@@ -229,8 +230,10 @@ namespace Baseball_Scoreboard_Pro
                 m_oWindowState.Save();
             if (m_oRemoteServer != null && m_oRemoteServer.Running)
                 m_oRemoteServer.Stop();
-            // Closing the main window ends the program with all its windows.
-            Close();
+            // Closing the main window ends the program with all its windows. A Close from inside
+            // this window's own closing would dispose it before its FormClosed closes the others.
+            if (CloseThis)
+                Close();
         }
     }
 }

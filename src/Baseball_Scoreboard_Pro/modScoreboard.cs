@@ -239,6 +239,10 @@ namespace Baseball_Scoreboard_Pro
             // The name and code match cProgramName and cProgramCodeWITHControlScreenWebRemote, and
             // the last argument matches cWebsiteURL.
             MyReg = new RegMain("Baseball Scoreboard Pro", 1111L, MyProject.Application.Info.Version.ToString(), "www.NorriRex.com");
+            // The lower programs follow, from the fullest to the least, as RegMain reads its codes.
+            MyReg.AddLowerProgramCode(cProgramCodeWITHControlScreenWITHOUTNORRIREX);
+            MyReg.AddLowerProgramCode(cProgramCodeWITHControlScreen);
+            MyReg.AddLowerProgramCode(cProgramCodeWithOutControlScreen);
         }
     }
 }

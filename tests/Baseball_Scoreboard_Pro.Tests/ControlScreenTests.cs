@@ -146,5 +146,61 @@ namespace Baseball_Scoreboard_Pro.Tests
                 CloseBoth(Scoreboard);
             }
         }
+
+        [Fact]
+        public void ClosingTheScoreboardAsksOnceAndClosesBoth()
+        {
+            frmScoreboard Scoreboard = StartBoth();
+            frmController Controller = Scoreboard.m_oController;
+            // Every question shown is answered Yes, and counted once.
+            var Asked = new System.Collections.Generic.List<Form>();
+            EventHandler Answer = (sender, e) =>
+            {
+                foreach (Form Open in Application.OpenForms)
+                    if (Open.Modal && Open.GetType().Name == "MessageBoxForm" && !Asked.Contains(Open))
+                    {
+                        Asked.Add(Open);
+                        Open.DialogResult = DialogResult.Yes;
+                        return;
+                    }
+            };
+            Application.Idle += Answer;
+            try
+            {
+                // As the close box does: the scoreboard's own closing.
+                Scoreboard.Close();
+                Assert.Single(Asked);
+                Assert.True(Scoreboard.IsDisposed);
+                Assert.True(Controller.IsDisposed);
+                Assert.Same(Scoreboard, MyProject.Forms.m_frmScoreboard);
+            }
+            finally
+            {
+                Application.Idle -= Answer;
+                CloseBoth(Scoreboard);
+            }
+        }
+
+        [Fact]
+        public void NewTeamNameIsFittedOnTheControlScreenAtOnce()
+        {
+            frmScoreboard Scoreboard = StartBoth();
+            frmController Controller = Scoreboard.m_oController;
+            try
+            {
+                modScoreboard.SBOptions.set_Text(modScoreboard.cTTeamNameHome, "T");
+                Scoreboard.ApplyOptions();
+                float Before = Controller.lblTeamNameHome.Font.Size;
+                modScoreboard.SBOptions.set_Text(modScoreboard.cTTeamNameHome, "Northfield River");
+                Scoreboard.ApplyOptions();
+                Assert.Equal("Northfield River", Controller.lblTeamNameHome.Text);
+                Assert.True(Controller.lblTeamNameHome.Font.Size < Before);
+                Assert.Equal(Controller.lblTeamNameVisitor.Font.Size, Controller.lblTeamNameHome.Font.Size);
+            }
+            finally
+            {
+                CloseBoth(Scoreboard);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GALRARIX.Registration;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -111,6 +112,17 @@ namespace Baseball_Scoreboard_Pro.Tests
             Assert.Equal(15, First.Length);
             Assert.Equal(First, Second);
             Assert.True(RegLuhn.LuhnCheckValue(ref First));
+        }
+
+        [Fact]
+        public void TheProgramsLowerCodesFollow1111AndEnableWithNothingRegistered()
+        {
+            RegMain Reg = modScoreboard.MyReg;
+            Assert.Equal(new long[] { 1111, 1075, 1046, 1045 }, Reg.ProgramCodes.Cast<long>());
+            string FeatureName = "Control Screen";
+            Assert.Equal(RegMain.FeatureStateReturn.Enable, Reg.FeatureEnable(modScoreboard.cProgramCodeWITHControlScreen, ref FeatureName));
+            FeatureName = "Web Remote";
+            Assert.Equal(RegMain.FeatureStateReturn.Enable, Reg.FeatureEnable(modScoreboard.cProgramCodeWITHControlScreenWebRemote, ref FeatureName));
         }
 
         [Fact]

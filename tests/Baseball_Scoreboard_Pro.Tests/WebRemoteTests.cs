@@ -174,6 +174,22 @@ namespace Baseball_Scoreboard_Pro.Tests
         }
 
         [Fact]
+        public void EmptyBodyGets400AndTheServerGoesOn()
+        {
+            var Scoreboard = StartScoreboardRemote();
+            try
+            {
+                Assert.Equal(400, Request(Scoreboard.m_oRemoteServer, "POST", true, "").Item1);
+                Assert.Equal(200, Request(Scoreboard.m_oRemoteServer, "POST", true, Plus1OnVisitors3).Item1);
+                Assert.Equal("1", Scoreboard.hScore3V.Value);
+            }
+            finally
+            {
+                CloseScoreboardRemote(Scoreboard);
+            }
+        }
+
+        [Fact]
         public void NothingChangesWhileProcessMessagesIsFalse()
         {
             var Scoreboard = StartScoreboardRemote();

@@ -315,6 +315,11 @@ namespace GALRARIX.HttpRemote
                 }
                 try
                 {
+                    // An empty body or the JSON null holds no command; the receivers can't read it.
+                    if (JsonConvert.DeserializeObject(Body) == null)
+                    {
+                        return Response("400 Bad Request", "text/plain", "Bad command", "");
+                    }
                     foreach (RemoteFieldBase oReceiver in GetCommandReceivers())
                     {
                         oReceiver.ProcessCommand(ref Body);

@@ -238,7 +238,7 @@ namespace GALRARIX.Options
         {
             using (var dlgOpen = new OpenFileDialog())
             {
-                dlgOpen.Filter = "Sounds|*.wav;*.mp3;*.wma|All files|*.*";
+                dlgOpen.Filter = "Sounds|*.wav";
                 if (dlgOpen.ShowDialog(this) == DialogResult.OK)
                     Sound = dlgOpen.FileName;
             }

@@ -44,6 +44,9 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
         /// </summary>
         public void Print(Control PrintControl, PrintOption PrintFormOption)
         {
+            // Repainted first, so that a window just closed over it (the print dialog) is not copied.
+            PrintControl.Refresh();
+            Application.DoEvents();
             Rectangle oArea = PrintControl.RectangleToScreen(PrintControl.ClientRectangle);
             using (Bitmap oImage = new Bitmap(oArea.Width, oArea.Height))
             using (PrintDocument oDocument = new PrintDocument())
