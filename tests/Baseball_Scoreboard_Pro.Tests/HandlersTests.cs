@@ -143,6 +143,12 @@ namespace Baseball_Scoreboard_Pro.Tests
             Handler.AddLEDNumber(ref Led);
             Handler.Time = TimeSpan.FromSeconds(10);
             Handler.Running = true;
+            // Setting the time while the clock runs leaves it running, and listeners are told so.
+            bool? Reported = null;
+            Handler.RunningChanged += NewRunning => Reported = NewRunning;
+            Handler.Time = TimeSpan.FromSeconds(10);
+            Assert.True(Handler.Running);
+            Assert.Equal(true, Reported);
             Thread.Sleep(1100);
             Handler.Running = false;
             TimeSpan Shown = Handler.UpdateDisplay();

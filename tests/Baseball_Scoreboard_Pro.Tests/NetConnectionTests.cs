@@ -22,6 +22,8 @@ namespace Baseball_Scoreboard_Pro.Tests
             Server.DataReceived += (ref TcpClient c, string m) => { ServerSide = c; ServerGot = m; ServerReceived.Set(); };
             Client.DataReceived += m => { ClientGot = m; ClientReceived.Set(); };
             Client.Connected += () => Connected.Set();
+            var Disconnected = new ManualResetEventSlim();
+            Client.Disonnected += () => Disconnected.Set();
 
             var Any = new IPEndPoint(IPAddress.Loopback, 0);
             IPEndPoint Bound = Server.Start(ref Any);
@@ -43,6 +45,19 @@ namespace Baseball_Scoreboard_Pro.Tests
                 Server.SendData(ref ServerSide, ref Reply);
                 Assert.True(ClientReceived.Wait(5000));
                 Assert.Equal("hello client", ClientGot);
+
+                // Reconnecting at once: the old connection's failing read must not drop the new one.
+                Client.Disconnect();
+                Connected.Reset();
+                ServerReceived.Reset();
+                Client.Connect(ref Address, ref Port);
+                Assert.True(Connected.Wait(5000));
+                Assert.True(Disconnected.Wait(5000));
+                Assert.True(Client.IsConnected);
+                string Again = "hello again";
+                Client.SendData(ref Again);
+                Assert.True(ServerReceived.Wait(5000));
+                Assert.Equal("hello again", ServerGot);
             }
             finally
             {

@@ -42,10 +42,15 @@ namespace Baseball_Scoreboard_Pro.Tests
         {
             using (var oForm = NewFrameForm(out RectangleShape Frame))
             {
+                var oList = new ListView { View = View.Details, Bounds = new Rectangle(0, 0, 100, 50) };
+                oList.Columns.Add("Team", 40);
+                oForm.Controls.Add(oList);
                 Control oControl = oForm;
                 Collection oExclude = null;
                 var oStretch = new Stretch(ref oControl, ref oExclude);
                 oStretch.RecordProps();
+                // A column added after the layout was recorded keeps its width.
+                oList.Columns.Add("Runs", 30);
 
                 // Twice as wide and three times as high: the factor is 2 and the layout is centred
                 // vertically, (900 - 600) / 2 = 150 down.
@@ -53,6 +58,8 @@ namespace Baseball_Scoreboard_Pro.Tests
                 oStretch.StretchProps(ref oExclude);
                 Assert.Equal(new Rectangle(24, 150 + 130, 752, 400), Frame.Bounds);
                 Assert.Equal(14, Frame.BorderWidth);
+                Assert.Equal(80, oList.Columns[0].Width);
+                Assert.Equal(30, oList.Columns[1].Width);
             }
         }
     }

@@ -580,10 +580,9 @@ namespace GALRARIX.Common
                     if ( MyControl.ColumnWidths != null ) {
                         object oColumns = Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(oUnderlyingControl, null, "Columns", new object[] {}, null, null, null);
                         int nI, nCount;
-                        // Columns are looked up by index against the recorded widths; the loop
-                        // runs over the current column count, so that count must not exceed the
-                        // number recorded.
-                        for ( nI = 0, nCount = Conversions.ToInteger( Operators.SubtractObject( Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(oColumns, null, "Count", new object[] {}, null, null, null), 1 ) ) ;
+                        // Columns are looked up by index against the recorded widths; columns
+                        // added after the layout was recorded keep their width.
+                        for ( nI = 0, nCount = Math.Min( Conversions.ToInteger( Operators.SubtractObject( Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(oColumns, null, "Count", new object[] {}, null, null, null), 1 ) ), MyControl.ColumnWidths.Length - 1 ) ;
                                 nI <= nCount; nI++ ) {
                             object oColumn = Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(oColumns, null, "Item", new object[] { nI }, null, null, null);
                             Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateSet(oColumn, null, "Width", new object[] {Microsoft.VisualBasic.Conversion.Int( MyControl.ColumnWidths[nI] * Proportion )}, null, null);

@@ -459,15 +459,15 @@ namespace GALRARIX.Handlers
             {
                 return;
             }
-            // Setting a time also clears the empty state. RunningChanged(false) is raised even
-            // though Running itself is not changed here.
+            // Setting a time also clears the empty state. RunningChanged is raised with the
+            // clock's running state, which setting a time does not change.
             this.m_oTimeKeeper.ClockTime = NewTime;
             this.m_TimeEmpty = false;
             this.UpdateValue(NewTime);
             RunningChangedEventHandler User1HandlerRunningChanged = this.RunningChanged;
             if (User1HandlerRunningChanged != null)
             {
-                User1HandlerRunningChanged(false);
+                User1HandlerRunningChanged(this.m_oTimeKeeper.Running);
             }
             TimeChangedEventHandler User1HandlerTimeChanged = this.TimeChanged;
             if (User1HandlerTimeChanged != null)

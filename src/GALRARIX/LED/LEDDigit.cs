@@ -473,13 +473,13 @@ namespace GALRARIX.LED
                 // DS only marks cells in the grid. The dots are drawn after all seven segments
                 // have been resolved.
                 DrawSegmentsForText();
+                var oBrush = new SolidBrush(ForeColor);
                 for (X = 1; X <= DOTS_WIDE; X++)
                 {
                     for (Y = 1; Y <= DOTS_HIGH; Y++)
                     {
                         if (CircleArray[X, Y])
                         {
-                            var oBrush = new SolidBrush(ForeColor);
                             Rectangle oRectangle = default;
                             oRectangle.X = checked(XOffset + (X - 1) * iDotSpacing);
                             oRectangle.Y = checked(YOffset + (Y - 1) * iDotSpacing);
@@ -489,6 +489,7 @@ namespace GALRARIX.LED
                         }
                     }
                 }
+                oBrush.Dispose();
             }
 
             /// <summary>
@@ -575,7 +576,10 @@ namespace GALRARIX.LED
                 // GenericTypographic measures without padding, so the glyph box is centred within
                 // the control.
                 var oSizeF = Graphics.MeasureString(Text, Font, Point.Empty, StringFormat.GenericTypographic);
-                Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), (Size.Width - oSizeF.Width) / 2, ((float)Size.Height - oSizeF.Height) / 2, StringFormat.GenericTypographic);
+                using (var oBrush = new SolidBrush(ForeColor))
+                {
+                    Graphics.DrawString(Text, Font, oBrush, (Size.Width - oSizeF.Width) / 2, ((float)Size.Height - oSizeF.Height) / 2, StringFormat.GenericTypographic);
+                }
             }
         }
         private enum OrientationEnum

@@ -464,10 +464,13 @@ namespace GALRARIX.MessageDisplay
 
         private void UpdateMessageDisplaySize(ref MessageInfo CurrentMessage)
         {
-            var grfx = System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(1, 1));
+            var oBitmap = new System.Drawing.Bitmap(1, 1);
+            var grfx = System.Drawing.Graphics.FromImage(oBitmap);
             // This uses the same hint as Paint so the measured width matches the drawn width.
             grfx.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             SizeF Measure = grfx.MeasureString(CurrentMessage.MessageText, this.Font);
+            grfx.Dispose();
+            oBitmap.Dispose();
             CurrentMessage.DisplayBounds.Size = new Size((int)System.Math.Round((double)Measure.Width), (int)System.Math.Round((double)Measure.Height));
             this.UpdateMessageForFontSizeChange(ref CurrentMessage);
         }
@@ -599,7 +602,10 @@ namespace GALRARIX.MessageDisplay
                 var grfx = e.Graphics;
                 grfx.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
                 // Messages partly outside the control are clipped by the control's bounds.
-                grfx.DrawString(CurMessage.MessageText, this.Font, new SolidBrush(CurMessage.ForeColor), pt.X, pt.Y);
+                using (var oBrush = new SolidBrush(CurMessage.ForeColor))
+                {
+                    grfx.DrawString(CurMessage.MessageText, this.Font, oBrush, pt.X, pt.Y);
+                }
             }
         }
 

@@ -205,17 +205,20 @@ namespace GALRARIX.NetworkConnection {
 				Client.EndConnect(AsyncResult);
 			} catch(NullReferenceException nrex) {
 				NullReferenceException NullRefEx = nrex;
-				m_oClient = null;
+				Client.Close();
+				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), "Connection was aborted");
 				return;
 			} catch(SocketException sex) {
 				SocketException SockEx = sex;
-				m_oClient = null;
+				Client.Close();
+				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), SockEx.Message);
 				return;
 			} catch(ObjectDisposedException odex) {
 				ObjectDisposedException ObjDisEx = odex;
-				m_oClient = null;
+				Client.Close();
+				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), ObjDisEx.Message);
 				return;
 			}
@@ -248,7 +251,9 @@ namespace GALRARIX.NetworkConnection {
 		/// send and a failed read; each call posts another Disonnected.
 		/// </summary>
 		private void ClientDisconnectedHandler(ref TcpClient Client) {
-			m_oClient = null;
+			// Only this connection's client is cleared: after Disconnect and Connect the field
+			// already holds the next one.
+			Interlocked.CompareExchange(ref m_oClient, null, Client);
 			m_oSyncContext.Post(new SendOrPostCallback(OnDisconnected), null);
 		}
 

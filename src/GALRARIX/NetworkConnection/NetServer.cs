@@ -247,9 +247,10 @@ namespace GALRARIX.NetworkConnection
 
         private void ClientDisconnectedHandler(ref TcpClient Client)
         {
-            // Removed from the list right away on the I/O thread, before the disconnect event is
-            // posted to the UI thread.
+            // Removed from the list and closed right away on the I/O thread, before the disconnect
+            // event is posted to the UI thread.
             RemoveClient(ref Client);
+            NetCommon.ClientDisconnect(ref Client);
             m_oSyncContext.Post(s => OnClientDisconnected((TcpClient)s), Client);
         }
 
