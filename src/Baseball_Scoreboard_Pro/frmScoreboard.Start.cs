@@ -37,7 +37,7 @@ namespace Baseball_Scoreboard_Pro
         internal BaseLight Base2;
         internal BaseLight Base3;
 
-        // Backing fields of the wrapper properties in frmScoreboard.3.cs
+        // Backing fields of the wrapper properties in frmScoreboard.WrapperProperties.cs
         [AccessedThroughProperty("diaBase1")]
         private GALRARIX.Common.DiamondShape _diaBase1;
         [AccessedThroughProperty("diaBase2")]
