@@ -146,13 +146,13 @@ namespace Baseball_Scoreboard_Pro.My
                 [DebuggerHidden]
                 get
                 {
-                    T local = m_Context.Value;
-                    if (local == null)
+                    T instance = m_Context.Value;
+                    if (instance == null)
                     {
-                        local = Activator.CreateInstance<T>();
-                        m_Context.Value = local;
+                        instance = Activator.CreateInstance<T>();
+                        m_Context.Value = instance;
                     }
-                    return local;
+                    return instance;
                 }
             }
 

@@ -55,9 +55,9 @@ namespace Baseball_Scoreboard_Pro.My
 			{
 				if (!MySettings.addedHandler)
 				{
-					object obj2 = MySettings.addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj2);
-					lock (obj2)
+					object lockObject = MySettings.addedHandlerLockObject;
+					ObjectFlowControl.CheckForSyncLockOnValueType(lockObject);
+					lock (lockObject)
 					{
 						if (!MySettings.addedHandler)
 						{
