@@ -48,16 +48,16 @@ namespace GALRARIX.Common
                 if (value != mCurrentPanel && value is not null)
                 {
                     // Changing fires while CurrentPanel still returns the previous panel.
-                    var argevent_panel1 = CurrentPanelChanging;
-                    if (argevent_panel1 is not null)
-                        argevent_panel1(PreviousPanel, NewPanel);
+                    var ChangingHandler = CurrentPanelChanging;
+                    if (ChangingHandler is not null)
+                        ChangingHandler(PreviousPanel, NewPanel);
 
                     mCurrentPanel = value;
                     ShowPanel(NewPanel);
 
-                    var argevent_panel = CurrentPanelChanged;
-                    if (argevent_panel is not null)
-                        argevent_panel(PreviousPanel, NewPanel);
+                    var ChangedHandler = CurrentPanelChanged;
+                    if (ChangedHandler is not null)
+                        ChangedHandler(PreviousPanel, NewPanel);
                 }
             }
         }
