@@ -100,14 +100,13 @@ namespace GALRARIX.Common
         private void UpdateChildBounds()
         {
             var r = new Rectangle(Point.Empty, Size);
-            Rectangle argnewRect = r;
             if (m_oMediaPlayer is not null)
             {
-                m_oMediaPlayer.Bounds = argnewRect;
+                m_oMediaPlayer.Bounds = r;
             }
 
-            pnlTransparent.Bounds = argnewRect;
-            lblNotInstalled.Bounds = argnewRect;
+            pnlTransparent.Bounds = r;
+            lblNotInstalled.Bounds = r;
         }
 
         private void MediaPlayer_SizeChanged(object sender, EventArgs e)
@@ -334,17 +333,16 @@ namespace GALRARIX.Common
 
             // Error count of zero gives loopTo -1, so the loop body never runs.
             int loopTo = checked(m_oMediaPlayer.Error.errorCount - 1);
-            var i = 0;
-            for (i = 0; i <= loopTo; i++)
+            for (var i = 0; i <= loopTo; i++)
             {
                 var oItem = m_oMediaPlayer.Error[i];
                 if (oItem is not null)
                 {
                     var ErrDet = new ErrorDetail(oItem.errorDescription, oItem.errorCode);
-                    global::GALRARIX.Common.MediaPlayer.MediaErrorEventHandler argevent_Error = MediaError;
-                    if (argevent_Error is not null)
+                    var ErrorHandler = MediaError;
+                    if (ErrorHandler is not null)
                     {
-                        argevent_Error(this, ErrDet);
+                        ErrorHandler(this, ErrDet);
                     }
                 }
             }
@@ -356,10 +354,10 @@ namespace GALRARIX.Common
             {
                 case (int)WMPLib.WMPPlayState.wmppsMediaEnded:
                     {
-                        var argevent_1 = MediaEnded;
-                        if (argevent_1 is not null)
+                        var EndedHandler = MediaEnded;
+                        if (EndedHandler is not null)
                         {
-                            argevent_1(this, new EventArgs());
+                            EndedHandler(this, new EventArgs());
                         }
 
                         break;
@@ -439,27 +437,27 @@ namespace GALRARIX.Common
         /// </summary>
         private void SetupFilter()
         {
-            string Temp = "";
+            string Filter = "";
             string AllExtensions = "";
 
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Media Playlist", new[] { "asx", "wax", "m3u", "wpl", "wvx", "wmx", "search-ms" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Microsoft Recorded TV Show", new[] { "dvr-ms", "wtv" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "MIDI file (midi)", new[] { "mid", "rmi", "midi" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Movie file (mpeg)", new[] { "mpeg", "mpg", "m1v", "m2v", "mod", "mpa", "mpe", "ifo", "vob" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "MP4 Audio file", new[] { "m4a" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "MP4 Video file", new[] { "mp4", "m4v", "mp4v", "3gp", "3gpp", "3g2", "3gp2" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "MPEG-2 TS Video file", new[] { "m2ts", "m2t", "mts", "ts", "tts" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "QuickTime Movie file", new[] { "mov" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Windows audio file (wav)", new[] { "wav", "snd", "au", "aif", "aifc", "aiff", "wma", "mp2", "mp3", "adts", "adt", "aac" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Media Playlist", new[] { "asx", "wax", "m3u", "wpl", "wvx", "wmx", "search-ms" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Microsoft Recorded TV Show", new[] { "dvr-ms", "wtv" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "MIDI file (midi)", new[] { "mid", "rmi", "midi" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Movie file (mpeg)", new[] { "mpeg", "mpg", "m1v", "m2v", "mod", "mpa", "mpe", "ifo", "vob" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "MP4 Audio file", new[] { "m4a" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "MP4 Video file", new[] { "mp4", "m4v", "mp4v", "3gp", "3gpp", "3g2", "3gp2" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "MPEG-2 TS Video file", new[] { "m2ts", "m2t", "mts", "ts", "tts" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "QuickTime Movie file", new[] { "mov" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Windows audio file (wav)", new[] { "wav", "snd", "au", "aif", "aifc", "aiff", "wma", "mp2", "mp3", "adts", "adt", "aac" });
             // Extensions may repeat across groups, as "wma" and "wmv" do, and then also repeat in
             // the all-types pattern.
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Windows Media file (asf)", new[] { "asf", "wm", "wma", "wmv", "wmd" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Windows picture file (jpg)", new[] { "jpg", "jpeg" });
-            SetupFilterAddOption(ref Temp, ref AllExtensions, "Windows video file (avi)", new[] { "avi", "wmv" });
-            Temp += "|Any File (*.*)|*.*";
-            Temp = $"Media files (all types)|{AllExtensions}|{Temp}";
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Windows Media file (asf)", new[] { "asf", "wm", "wma", "wmv", "wmd" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Windows picture file (jpg)", new[] { "jpg", "jpeg" });
+            SetupFilterAddOption(ref Filter, ref AllExtensions, "Windows video file (avi)", new[] { "avi", "wmv" });
+            Filter += "|Any File (*.*)|*.*";
+            Filter = $"Media files (all types)|{AllExtensions}|{Filter}";
 
-            ofdMedia.Filter = Temp;
+            ofdMedia.Filter = Filter;
         }
 
         /// <summary>
