@@ -321,35 +321,35 @@ namespace GALRARIX.Common
         // recorded also
         // Only the border width, the bounds of SimpleShapes, the corner radius
         // of RectangleShapes and the end points of LineShapes are recorded
-        private void RecordChildrenShapes( ref Microsoft.VisualBasic.PowerPacks.ShapeContainer ParentShape ) {
+        private void RecordChildrenShapes( ref Microsoft.VisualBasic.PowerPacks.ShapeContainer ParentContainer ) {
 
-            foreach ( Microsoft.VisualBasic.PowerPacks.Shape sCurrentShape in ParentShape.Shapes ) {
+            foreach ( Microsoft.VisualBasic.PowerPacks.Shape oCurrentShape in ParentContainer.Shapes ) {
                 // If it's in the Skip List, skip it.
-                if ( m_oSkipControls != null && m_oSkipControls.Contains( sCurrentShape.Name ) ) {
+                if ( m_oSkipControls != null && m_oSkipControls.Contains( oCurrentShape.Name ) ) {
                     // OK - skip it!
                 } else {
                     // Var to hold
                     ControlInfo MyControl = new ControlInfo();
 
                     // Record the UI's properties
-                    MyControl.TheControl = sCurrentShape;
+                    MyControl.TheControl = oCurrentShape;
                     // Every Shape records BorderWidth; a zero width is later left untouched.
-                    MyControl.BorderWidth = sCurrentShape.BorderWidth;
+                    MyControl.BorderWidth = oCurrentShape.BorderWidth;
 
-                    if ( sCurrentShape is Microsoft.VisualBasic.PowerPacks.SimpleShape ) {
-                        Microsoft.VisualBasic.PowerPacks.SimpleShape Shape = ( Microsoft.VisualBasic.PowerPacks.SimpleShape ) sCurrentShape;
+                    if ( oCurrentShape is Microsoft.VisualBasic.PowerPacks.SimpleShape ) {
+                        Microsoft.VisualBasic.PowerPacks.SimpleShape Shape = ( Microsoft.VisualBasic.PowerPacks.SimpleShape ) oCurrentShape;
 
                         // Bounds for the sizeable Shapes:
                         MyControl.Bounds = Shape.Bounds;
                     }
-                    if ( sCurrentShape is Microsoft.VisualBasic.PowerPacks.RectangleShape ) {
-                        Microsoft.VisualBasic.PowerPacks.RectangleShape Rectangle = ( Microsoft.VisualBasic.PowerPacks.RectangleShape ) sCurrentShape;
+                    if ( oCurrentShape is Microsoft.VisualBasic.PowerPacks.RectangleShape ) {
+                        Microsoft.VisualBasic.PowerPacks.RectangleShape Rectangle = ( Microsoft.VisualBasic.PowerPacks.RectangleShape ) oCurrentShape;
 
                         // Corner Radius
                         MyControl.CornerRadius = Rectangle.CornerRadius;
                     }
-                    if ( sCurrentShape is Microsoft.VisualBasic.PowerPacks.LineShape ) {
-                        Microsoft.VisualBasic.PowerPacks.LineShape Line = ( Microsoft.VisualBasic.PowerPacks.LineShape ) sCurrentShape;
+                    if ( oCurrentShape is Microsoft.VisualBasic.PowerPacks.LineShape ) {
+                        Microsoft.VisualBasic.PowerPacks.LineShape Line = ( Microsoft.VisualBasic.PowerPacks.LineShape ) oCurrentShape;
 
                         // Start and End Points
                         MyControl.X1 = Line.X1;
@@ -456,8 +456,8 @@ namespace GALRARIX.Common
                     // will be greater than 0), retrieve the current size,
                     // apply the stretching factor, and store it back.
                     if ( !MyControl.Size.Equals( Size.Empty ) ) {
-                        object NewSet = Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(oUnderlyingControl, null, "size", new object[] {}, null, null, null);
-                        NewValue = NewSet == null ? new Size() : (Size)NewSet;
+                        object CurrentSize = Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(oUnderlyingControl, null, "size", new object[] {}, null, null, null);
+                        NewValue = CurrentSize == null ? new Size() : (Size)CurrentSize;
                         if ( MyControl.Size.Width > 0 ) {
                             // Rounded and held at no less than 1 pixel, so a tiny control never
                             // collapses to zero width at small factors.
@@ -479,16 +479,16 @@ namespace GALRARIX.Common
                         if ( MyControl.Margin.Left > 0 ) {
                             // Margins are truncated rather than rounded: a recorded margin of 3 at
                             // factor 0.5 becomes 1, not 2.
-                            NewMargin.Left = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Left * Proportion ) ) );
+                            NewMargin.Left = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Left * Proportion ) );
                         }
                         if ( MyControl.Margin.Top > 0 ) {
-                            NewMargin.Top = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Top * Proportion ) ) );
+                            NewMargin.Top = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Top * Proportion ) );
                         }
                         if ( MyControl.Margin.Right > 0 ) {
-                            NewMargin.Right = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Right * Proportion ) ) );
+                            NewMargin.Right = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Right * Proportion ) );
                         }
                         if ( MyControl.Margin.Bottom > 0 ) {
-                            NewMargin.Bottom = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Bottom * Proportion ) ) );
+                            NewMargin.Bottom = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Margin.Bottom * Proportion ) );
                         }
 
                         TheControl.Margin = NewMargin;
@@ -500,16 +500,16 @@ namespace GALRARIX.Common
                         Padding NewPadding = TheControl.Padding;
 
                         if ( MyControl.Padding.Left > 0 ) {
-                            NewPadding.Left = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Left * Proportion ) ) );
+                            NewPadding.Left = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Left * Proportion ) );
                         }
                         if ( MyControl.Padding.Top > 0 ) {
-                            NewPadding.Top = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Top * Proportion ) ) );
+                            NewPadding.Top = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Top * Proportion ) );
                         }
                         if ( MyControl.Padding.Right > 0 ) {
-                            NewPadding.Right = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Right * Proportion ) ) );
+                            NewPadding.Right = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Right * Proportion ) );
                         }
                         if ( MyControl.Padding.Bottom > 0 ) {
-                            NewPadding.Bottom = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Bottom * Proportion ) ) );
+                            NewPadding.Bottom = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.Padding.Bottom * Proportion ) );
                         }
 
                         TheControl.Padding = NewPadding;
@@ -627,10 +627,10 @@ namespace GALRARIX.Common
                         ShapeList oList = ( ShapeList ) oUnderlyingControl;
                         Size ShapeSize = oList.ShapeSize;
                         if ( MyControl.ShapeSize.Width > 0 ) {
-                            ShapeSize.Width = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.ShapeSize.Width * Proportion ) ) );
+                            ShapeSize.Width = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.ShapeSize.Width * Proportion ) );
                         }
                         if ( MyControl.ShapeSize.Height > 0 ) {
-                            ShapeSize.Height = (int)Math.Round( Conversions.ToDouble( Microsoft.VisualBasic.Conversion.Int( MyControl.ShapeSize.Height * Proportion ) ) );
+                            ShapeSize.Height = (int)Math.Round( Microsoft.VisualBasic.Conversion.Int( MyControl.ShapeSize.Height * Proportion ) );
                         }
                         oList.ShapeSize = ShapeSize;
                     }
@@ -724,8 +724,7 @@ namespace GALRARIX.Common
                 // Bounds stores into Location and Size, so recording Bounds also makes the size
                 // non-empty and enables the size step.
                 get {
-                    Rectangle retValue = new Rectangle( Location, Size );
-                    return retValue;
+                    return new Rectangle( Location, Size );
                 }
                 set {
                     Location = value.Location;
