@@ -226,7 +226,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 			return path;
 		}
 
-		private Region GetRegionFocus(bool flag)
+		private Region GetRegionFocus(bool forInvalidate)
 		{
 			if (!this.Enabled)
 				return null;
@@ -308,7 +308,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 			return null;
 		}
 
-		private Region GetRegionRectangle(bool flag)
+		private Region GetRegionRectangle(bool forInvalidate)
 		{
 			Region region	= null;
 
@@ -317,7 +317,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 				// Get external bounds of the shape
 				Rectangle rect = ExtentBounds;
 				// An invalidate region grows by 1 px on each side to cover the border's overhang.
-				if (flag)
+				if (forInvalidate)
 					rect.Inflate(1, 1);
 
 				region	= new Region(rect);
@@ -332,7 +332,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 				GraphicsPath widenPath = path;
 				// Invalidation widens by 2 px more than hit-testing so that repainting also covers
 				// antialiased border pixels.
-				if (flag)
+				if (forInvalidate)
 					Utility.WidenPath(ref widenPath, BorderWidth + 2);
 				else
 					Utility.WidenPath(ref widenPath, BorderWidth);

@@ -116,10 +116,9 @@ namespace Microsoft.VisualBasic.PowerPacks.Design
 
             PropertyDescriptor boundsProperty
                 = TypeDescriptor.GetProperties(this.Component)["Bounds"];
-            System.Drawing.Rectangle empty = default(System.Drawing.Rectangle);
             // A missing value falls back to an empty rectangle at 0,0, so the delta is applied
             // from the origin.
-            System.Drawing.Rectangle bounds = boundsProperty.GetValue(this.Component) == null ? empty : (System.Drawing.Rectangle)boundsProperty.GetValue(this.Component);
+            System.Drawing.Rectangle bounds = boundsProperty.GetValue(this.Component) == null ? default(System.Drawing.Rectangle) : (System.Drawing.Rectangle)boundsProperty.GetValue(this.Component);
 
             bool adjusted = false;
             bounds = AdjustBounds(hitFlag, bounds, x, y, ref adjusted);
