@@ -63,11 +63,11 @@ namespace GALRARIX.Common
             }
             if (lKey >= Keys.D0 && lKey <= Keys.D9)
             {
-                return Conversions.ToString((int)(lKey - Keys.D0));
+                return Conversions.ToString(lKey - Keys.D0);
             }
             if (lKey >= Keys.NumPad0 && lKey <= Keys.NumPad9)
             {
-                return "Num " + Conversions.ToString((int)(lKey - Keys.NumPad0));
+                return "Num " + Conversions.ToString(lKey - Keys.NumPad0);
             }
             switch (lKey)
             {

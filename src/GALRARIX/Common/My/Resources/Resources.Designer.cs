@@ -56,7 +56,7 @@ internal static Bitmap Printer
 {
 	get
 	{
-		var obj = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("Printer", resourceCulture));
+		var obj = ResourceManager.GetObject("Printer", resourceCulture);
 		return (Bitmap)obj;
 	}
 }
