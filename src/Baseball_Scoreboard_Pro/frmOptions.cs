@@ -61,7 +61,7 @@ namespace Baseball_Scoreboard_Pro
         private void frmOptions_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             // Make changes permanent
-            if (DialogResult == DialogResult.OK == true)
+            if (DialogResult == DialogResult.OK)
             {
                 modScoreboard.SBOptions.Copy(ref PageOptionStore);
                 modScoreboard.SBOptions.SaveToRegistry("Baseball Scoreboard Pro");
@@ -155,12 +155,12 @@ namespace Baseball_Scoreboard_Pro
             // Indeterminate, matching what the Click handlers write.
             chkShowControlScreen.CheckState = (CheckState)Conversions.ToInteger(PageOptionStore.get_Text("ShowControlScreen"));
             chkSaveWindowState.CheckState = (CheckState)Conversions.ToInteger(PageOptionStore.get_Text("SaveWindowState"));
-            string PitchCount = PageOptionStore.get_Text("ShowPitchCount");
+            string ShowPitchCount = PageOptionStore.get_Text("ShowPitchCount");
             // Only "1" and "0" are recognised; any other stored value leaves both radio buttons as
             // the designer set them.
-            if (Operators.CompareString(PitchCount, Conversions.ToString(1), false) == 0)
+            if (Operators.CompareString(ShowPitchCount, Conversions.ToString(1), false) == 0)
                 rdbShow1PitchCount.Checked = true;
-            else if (Operators.CompareString(PitchCount, Conversions.ToString(0), false) == 0)
+            else if (Operators.CompareString(ShowPitchCount, Conversions.ToString(0), false) == 0)
                 rdbShow1AtBat.Checked = true;
             string ShowField = PageOptionStore.get_Text("ShowField");
             // The scoreboard picture can be changed only while the picture option is chosen, the
