@@ -270,11 +270,11 @@ namespace GALRARIX.Options
             UpdateText();
             // The box is made a third taller than the auto-sized text, e.g. a 15 pixel label gives
             // a 20 pixel box.
-            long Height = lblKey.Height * 4 / 3;
+            long BoxHeight = lblKey.Height * 4 / 3;
             lblKey.AutoSize = false;
             // Centres the name label vertically against the taller key box.
-            lblName.Top = (int)((Height - lblName.Height) / 2L);
-            lblKey.Size = new Size((int)BoxWidth, (int)Height);
+            lblName.Top = (int)((BoxHeight - lblName.Height) / 2L);
+            lblKey.Size = new Size((int)BoxWidth, (int)BoxHeight);
             lblKey.Left = (int)LabelWidth;
             UpdateControlSize();
         }

@@ -34,41 +34,38 @@ namespace GALRARIX.Options
         {
             NewKeySelect.KeyChanging += KeyChanging;
             NewKeySelect.KeyChanged += KeyChanged;
-            var _with1 = new KeyInfo(ref NewKeySelect, ref KeyName);
             // The control's Name is the collection key, so every added KeySelect needs a unique
             // Name or Add throws.
-            m_oKeySelects.Add(_with1, NewKeySelect.Name);
+            m_oKeySelects.Add(new KeyInfo(ref NewKeySelect, ref KeyName), NewKeySelect.Name);
         }
 
         public void LoadFromStore(string GroupName = "")
         {
-            foreach (KeyInfo c in m_oKeySelects)
+            foreach (KeyInfo Info in m_oKeySelects)
             {
                 // An empty group name matches every key; otherwise only keys whose stored group
                 // equals GroupName are loaded.
-                if (string.Compare(GroupName, "") == 0 | string.Compare(m_oOptionStore.get_KeyGroupName(c.KeyName), GroupName) == 0)
-                    c.KeySelect.KeyCode = m_oOptionStore[c.KeyName];
+                if (string.Compare(GroupName, "") == 0 | string.Compare(m_oOptionStore.get_KeyGroupName(Info.KeyName), GroupName) == 0)
+                    Info.KeySelect.KeyCode = m_oOptionStore[Info.KeyName];
             }
         }
 
         public void LoadFromDefaults(string GroupName = "")
         {
-            foreach (KeyInfo c in m_oKeySelects)
+            foreach (KeyInfo Info in m_oKeySelects)
             {
                 // Defaults are written to the store first, then LoadFromStore copies them into the
                 // controls.
-                if (string.Compare(GroupName, "") == 0 | string.Compare(m_oOptionStore.get_KeyGroupName(c.KeyName), GroupName) == 0)
-                    m_oOptionStore[c.KeyName] = m_oOptionStore.get_KeyCodeDefault(c.KeyName);
+                if (string.Compare(GroupName, "") == 0 | string.Compare(m_oOptionStore.get_KeyGroupName(Info.KeyName), GroupName) == 0)
+                    m_oOptionStore[Info.KeyName] = m_oOptionStore.get_KeyCodeDefault(Info.KeyName);
             }
             LoadFromStore(GroupName);
         }
 
         private void KeyChanged(ref KeySelect sender, Keys NewKey)
         {
-            var tmpInfo = m_oKeySelects[sender.Name];
-            var _with2 = ((KeyInfo)tmpInfo);
-            string KeyName = _with2.KeyName;
-            m_oOptionStore[KeyName] = NewKey;
+            var Info = (KeyInfo)m_oKeySelects[sender.Name];
+            m_oOptionStore[Info.KeyName] = NewKey;
         }
         private void KeyChanging(ref KeySelect sender, Keys NewKey, ref bool Cancel)
         {
@@ -93,36 +90,33 @@ namespace GALRARIX.Options
         {
             // Keys in the same group are checked first; other handlers get asked through
             // KeyInUseCheck only when no match is found here.
-            IKeyUser tmpKeySelect = null;
-            var tmpInfo = m_oKeySelects[Requestor.Name];
-            var _with3 = ((KeyInfo)tmpInfo);
-            string KeyGroup = m_oOptionStore.get_KeyGroupName(_with3.KeyName);
-            tmpKeySelect = GetKeyUserWithRequestor(Requestor, NewKey, KeyGroup);
-            if (tmpKeySelect != null)
-                return tmpKeySelect;
+            IKeyUser KeyUser = null;
+            var Info = (KeyInfo)m_oKeySelects[Requestor.Name];
+            string KeyGroup = m_oOptionStore.get_KeyGroupName(Info.KeyName);
+            KeyUser = GetKeyUserWithRequestor(Requestor, NewKey, KeyGroup);
+            if (KeyUser != null)
+                return KeyUser;
             else
             {
                 var KeyInUseCheckEvent = KeyInUseCheck;
                 if (KeyInUseCheckEvent != null)
-                    KeyInUseCheckEvent(this, Requestor, NewKey, ref tmpKeySelect);
+                    KeyInUseCheckEvent(this, Requestor, NewKey, ref KeyUser);
             }
 
-            return tmpKeySelect;
+            return KeyUser;
         }
 
         private IKeyUser GetKeyUserWithRequestor(KeySelect Requestor, Keys NewKey, string KeyGroup = "")
         {
-            KeyInfo tmpInfo;
-            KeySelect tmpKeySelect;
-            foreach (KeyInfo tmpInfo_loopVariable in m_oKeySelects)
+            KeySelect OtherSelect;
+            foreach (KeyInfo Info in m_oKeySelects)
             {
-                tmpInfo = tmpInfo_loopVariable;
-                tmpKeySelect = tmpInfo.KeySelect;
+                OtherSelect = Info.KeySelect;
                 // The requestor itself is skipped, so pressing its own current key is not reported
                 // as a conflict.
-                if (ReferenceEquals(tmpKeySelect, Requestor) == false && string.Compare(m_oOptionStore.get_KeyGroupName(tmpInfo.KeyName), KeyGroup) == 0 && tmpKeySelect.KeyCode == NewKey)
+                if (ReferenceEquals(OtherSelect, Requestor) == false && string.Compare(m_oOptionStore.get_KeyGroupName(Info.KeyName), KeyGroup) == 0 && OtherSelect.KeyCode == NewKey)
                 {
-                    return tmpKeySelect;
+                    return OtherSelect;
                 }
             }
             return null;
