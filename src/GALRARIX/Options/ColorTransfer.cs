@@ -44,16 +44,16 @@ namespace GALRARIX.Options
         /// </summary>
         public void LoadFromStore(string GroupName = "")
         {
-            foreach (ColorInfo c in m_oColorSelects)
-                c.ColorSelect.SelectedColor = m_oOptionStore.get_Color(c.ColorName);
+            foreach (ColorInfo Info in m_oColorSelects)
+                Info.ColorSelect.SelectedColor = m_oOptionStore.get_Color(Info.ColorName);
         }
 
         public void LoadFromDefaults(string GroupName = "")
         {
             // Defaults are written to the store first, then LoadFromStore copies them into the
             // controls.
-            foreach (ColorInfo c in m_oColorSelects)
-                m_oOptionStore.set_Color(c.ColorName, m_oOptionStore.get_ColorDefault(c.ColorName));
+            foreach (ColorInfo Info in m_oColorSelects)
+                m_oOptionStore.set_Color(Info.ColorName, m_oOptionStore.get_ColorDefault(Info.ColorName));
             LoadFromStore(GroupName);
         }
 

@@ -254,8 +254,8 @@ namespace GALRARIX.Options
             var DefaultClickedEvent = DefaultClicked;
             if (DefaultClickedEvent != null)
             {
-                SoundSelect sender2 = this;
-                DefaultClickedEvent(ref sender2);
+                SoundSelect ThisSelect = this;
+                DefaultClickedEvent(ref ThisSelect);
             }
         }
 

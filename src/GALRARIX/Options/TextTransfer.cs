@@ -44,16 +44,16 @@ namespace GALRARIX.Options
         /// </summary>
         public void LoadFromStore(string GroupName = "")
         {
-            foreach (TextInfo c in m_oTextSelects)
-                c.TextSelect.Text = m_oOptionStore.get_Text(c.TextName);
+            foreach (TextInfo Info in m_oTextSelects)
+                Info.TextSelect.Text = m_oOptionStore.get_Text(Info.TextName);
         }
 
         public void LoadFromDefaults(string GroupName = "")
         {
             // Defaults are written to the store first, then LoadFromStore copies them into the
             // controls.
-            foreach (TextInfo c in m_oTextSelects)
-                m_oOptionStore.set_Text(c.TextName, m_oOptionStore.get_TextDefault(c.TextName));
+            foreach (TextInfo Info in m_oTextSelects)
+                m_oOptionStore.set_Text(Info.TextName, m_oOptionStore.get_TextDefault(Info.TextName));
             LoadFromStore(GroupName);
         }
 
