@@ -1078,16 +1078,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(TabPage1_Click);
+                var ClickHandler = new EventHandler(TabPage1_Click);
                 if (_TabPage1 is not null)
                 {
-                    _TabPage1.Click -= EventHandler;
+                    _TabPage1.Click -= ClickHandler;
                 }
 
                 _TabPage1 = value;
                 if (_TabPage1 is not null)
                 {
-                    _TabPage1.Click += EventHandler;
+                    _TabPage1.Click += ClickHandler;
                 }
             }
         }
@@ -1108,16 +1108,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(ksBuzzer_Load);
+                var LoadHandler = new EventHandler(ksBuzzer_Load);
                 if (_ksNewGame is not null)
                 {
-                    _ksNewGame.Load -= EventHandler;
+                    _ksNewGame.Load -= LoadHandler;
                 }
 
                 _ksNewGame = value;
                 if (_ksNewGame is not null)
                 {
-                    _ksNewGame.Load += EventHandler;
+                    _ksNewGame.Load += LoadHandler;
                 }
             }
         }
@@ -1133,16 +1133,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(btnResetKeys_Click);
+                var ClickHandler = new EventHandler(btnResetKeys_Click);
                 if (_btnResetKeys is not null)
                 {
-                    _btnResetKeys.Click -= EventHandler;
+                    _btnResetKeys.Click -= ClickHandler;
                 }
 
                 _btnResetKeys = value;
                 if (_btnResetKeys is not null)
                 {
-                    _btnResetKeys.Click += EventHandler;
+                    _btnResetKeys.Click += ClickHandler;
                 }
             }
         }
@@ -1158,16 +1158,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(btnOk_Click);
+                var ClickHandler = new EventHandler(btnOk_Click);
                 if (_btnOk is not null)
                 {
-                    _btnOk.Click -= EventHandler;
+                    _btnOk.Click -= ClickHandler;
                 }
 
                 _btnOk = value;
                 if (_btnOk is not null)
                 {
-                    _btnOk.Click += EventHandler;
+                    _btnOk.Click += ClickHandler;
                 }
             }
         }
@@ -1183,16 +1183,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(btnCancel_Click);
+                var ClickHandler = new EventHandler(btnCancel_Click);
                 if (_btnCancel is not null)
                 {
-                    _btnCancel.Click -= EventHandler;
+                    _btnCancel.Click -= ClickHandler;
                 }
 
                 _btnCancel = value;
                 if (_btnCancel is not null)
                 {
-                    _btnCancel.Click += EventHandler;
+                    _btnCancel.Click += ClickHandler;
                 }
             }
         }
@@ -1213,16 +1213,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(udSelectedThickness_ValueChanged);
+                var ValueChangedHandler = new EventHandler(udSelectedThickness_ValueChanged);
                 if (_udSelectedThickness is not null)
                 {
-                    _udSelectedThickness.ValueChanged -= EventHandler;
+                    _udSelectedThickness.ValueChanged -= ValueChangedHandler;
                 }
 
                 _udSelectedThickness = value;
                 if (_udSelectedThickness is not null)
                 {
-                    _udSelectedThickness.ValueChanged += EventHandler;
+                    _udSelectedThickness.ValueChanged += ValueChangedHandler;
                 }
             }
         }
@@ -1240,16 +1240,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(btnResetColors_Click);
+                var ClickHandler = new EventHandler(btnResetColors_Click);
                 if (_btnResetColors is not null)
                 {
-                    _btnResetColors.Click -= EventHandler;
+                    _btnResetColors.Click -= ClickHandler;
                 }
 
                 _btnResetColors = value;
                 if (_btnResetColors is not null)
                 {
-                    _btnResetColors.Click += EventHandler;
+                    _btnResetColors.Click += ClickHandler;
                 }
             }
         }
@@ -1265,16 +1265,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(tsTeamNameVisitor_TextChanged);
+                var TextChangedHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(tsTeamNameVisitor_TextChanged);
                 if (_tsTeamNameVisitor is not null)
                 {
-                    _tsTeamNameVisitor.TextChanged -= NamedeventHandler;
+                    _tsTeamNameVisitor.TextChanged -= TextChangedHandler;
                 }
 
                 _tsTeamNameVisitor = value;
                 if (_tsTeamNameVisitor is not null)
                 {
-                    _tsTeamNameVisitor.TextChanged += NamedeventHandler;
+                    _tsTeamNameVisitor.TextChanged += TextChangedHandler;
                 }
             }
         }
@@ -1290,16 +1290,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(tsTeamNameHome_TextChanged);
+                var TextChangedHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(tsTeamNameHome_TextChanged);
                 if (_tsTeamNameHome is not null)
                 {
-                    _tsTeamNameHome.TextChanged -= NamedeventHandler;
+                    _tsTeamNameHome.TextChanged -= TextChangedHandler;
                 }
 
                 _tsTeamNameHome = value;
                 if (_tsTeamNameHome is not null)
                 {
-                    _tsTeamNameHome.TextChanged += NamedeventHandler;
+                    _tsTeamNameHome.TextChanged += TextChangedHandler;
                 }
             }
         }
@@ -1315,19 +1315,19 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(TextSelect4_Load);
-                var NamedeventHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(tsTitle_TextChanged);
+                var LoadHandler = new EventHandler(TextSelect4_Load);
+                var TextChangedHandler = new GALRARIX.Options.TextSelect.TextChangedEventHandler(tsTitle_TextChanged);
                 if (_tsTitle is not null)
                 {
-                    _tsTitle.Load -= EventHandler;
-                    _tsTitle.TextChanged -= NamedeventHandler;
+                    _tsTitle.Load -= LoadHandler;
+                    _tsTitle.TextChanged -= TextChangedHandler;
                 }
 
                 _tsTitle = value;
                 if (_tsTitle is not null)
                 {
-                    _tsTitle.Load += EventHandler;
-                    _tsTitle.TextChanged += NamedeventHandler;
+                    _tsTitle.Load += LoadHandler;
+                    _tsTitle.TextChanged += TextChangedHandler;
                 }
             }
         }
@@ -1343,16 +1343,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.PictureSelect.PictureChangedEventHandler(psTeamLogoVisitor_PictureChanged);
+                var PictureChangedHandler = new GALRARIX.Options.PictureSelect.PictureChangedEventHandler(psTeamLogoVisitor_PictureChanged);
                 if (_psTeamLogoVisitor is not null)
                 {
-                    _psTeamLogoVisitor.PictureChanged -= NamedeventHandler;
+                    _psTeamLogoVisitor.PictureChanged -= PictureChangedHandler;
                 }
 
                 _psTeamLogoVisitor = value;
                 if (_psTeamLogoVisitor is not null)
                 {
-                    _psTeamLogoVisitor.PictureChanged += NamedeventHandler;
+                    _psTeamLogoVisitor.PictureChanged += PictureChangedHandler;
                 }
             }
         }
@@ -1368,16 +1368,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.PictureSelect.PictureChangedEventHandler(psTeamLogoHome_PictureChanged);
+                var PictureChangedHandler = new GALRARIX.Options.PictureSelect.PictureChangedEventHandler(psTeamLogoHome_PictureChanged);
                 if (_psTeamLogoHome is not null)
                 {
-                    _psTeamLogoHome.PictureChanged -= NamedeventHandler;
+                    _psTeamLogoHome.PictureChanged -= PictureChangedHandler;
                 }
 
                 _psTeamLogoHome = value;
                 if (_psTeamLogoHome is not null)
                 {
-                    _psTeamLogoHome.PictureChanged += NamedeventHandler;
+                    _psTeamLogoHome.PictureChanged += PictureChangedHandler;
                 }
             }
         }
@@ -1393,19 +1393,19 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.SoundSelect.DefaultClickedEventHandler(ssHorn_DefaultClicked);
-                var NameeventHandler = new GALRARIX.Options.SoundSelect.SoundChangedEventHandler(ssHorn_SoundChanged);
+                var DefaultClickedHandler = new GALRARIX.Options.SoundSelect.DefaultClickedEventHandler(ssHorn_DefaultClicked);
+                var SoundChangedHandler = new GALRARIX.Options.SoundSelect.SoundChangedEventHandler(ssHorn_SoundChanged);
                 if (_ssHorn is not null)
                 {
-                    _ssHorn.DefaultClicked -= NamedeventHandler;
-                    _ssHorn.SoundChanged -= NameeventHandler;
+                    _ssHorn.DefaultClicked -= DefaultClickedHandler;
+                    _ssHorn.SoundChanged -= SoundChangedHandler;
                 }
 
                 _ssHorn = value;
                 if (_ssHorn is not null)
                 {
-                    _ssHorn.DefaultClicked += NamedeventHandler;
-                    _ssHorn.SoundChanged += NameeventHandler;
+                    _ssHorn.DefaultClicked += DefaultClickedHandler;
+                    _ssHorn.SoundChanged += SoundChangedHandler;
                 }
             }
         }
@@ -1421,19 +1421,19 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.SoundSelect.DefaultClickedEventHandler(ssBuzzer_DefaultClicked);
-                var NameeventHandler = new GALRARIX.Options.SoundSelect.SoundChangedEventHandler(ssBuzzer_SoundChanged);
+                var DefaultClickedHandler = new GALRARIX.Options.SoundSelect.DefaultClickedEventHandler(ssBuzzer_DefaultClicked);
+                var SoundChangedHandler = new GALRARIX.Options.SoundSelect.SoundChangedEventHandler(ssBuzzer_SoundChanged);
                 if (_ssBuzzer is not null)
                 {
-                    _ssBuzzer.DefaultClicked -= NamedeventHandler;
-                    _ssBuzzer.SoundChanged -= NameeventHandler;
+                    _ssBuzzer.DefaultClicked -= DefaultClickedHandler;
+                    _ssBuzzer.SoundChanged -= SoundChangedHandler;
                 }
 
                 _ssBuzzer = value;
                 if (_ssBuzzer is not null)
                 {
-                    _ssBuzzer.DefaultClicked += NamedeventHandler;
-                    _ssBuzzer.SoundChanged += NameeventHandler;
+                    _ssBuzzer.DefaultClicked += DefaultClickedHandler;
+                    _ssBuzzer.SoundChanged += SoundChangedHandler;
                 }
             }
         }
@@ -1449,16 +1449,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(chkShowControlScreen_Click);
+                var ClickHandler = new EventHandler(chkShowControlScreen_Click);
                 if (_chkShowControlScreen is not null)
                 {
-                    _chkShowControlScreen.Click -= EventHandler;
+                    _chkShowControlScreen.Click -= ClickHandler;
                 }
 
                 _chkShowControlScreen = value;
                 if (_chkShowControlScreen is not null)
                 {
-                    _chkShowControlScreen.Click += EventHandler;
+                    _chkShowControlScreen.Click += ClickHandler;
                 }
             }
         }
@@ -1474,16 +1474,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.DigitTypeSelect.DigitTypeChangedEventHandler(dsDigitType_DigitTypeChanged);
+                var DigitTypeChangedHandler = new GALRARIX.Options.DigitTypeSelect.DigitTypeChangedEventHandler(dsDigitType_DigitTypeChanged);
                 if (_dsDigitType is not null)
                 {
-                    _dsDigitType.DigitTypeChanged -= NamedeventHandler;
+                    _dsDigitType.DigitTypeChanged -= DigitTypeChangedHandler;
                 }
 
                 _dsDigitType = value;
                 if (_dsDigitType is not null)
                 {
-                    _dsDigitType.DigitTypeChanged += NamedeventHandler;
+                    _dsDigitType.DigitTypeChanged += DigitTypeChangedHandler;
                 }
             }
         }
@@ -1499,16 +1499,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var NamedeventHandler = new GALRARIX.Options.PictureSelect.PictureChangedEventHandler(psScoreboard_PictureChanged);
+                var PictureChangedHandler = new GALRARIX.Options.PictureSelect.PictureChangedEventHandler(psScoreboard_PictureChanged);
                 if (_psScoreboard is not null)
                 {
-                    _psScoreboard.PictureChanged -= NamedeventHandler;
+                    _psScoreboard.PictureChanged -= PictureChangedHandler;
                 }
 
                 _psScoreboard = value;
                 if (_psScoreboard is not null)
                 {
-                    _psScoreboard.PictureChanged += NamedeventHandler;
+                    _psScoreboard.PictureChanged += PictureChangedHandler;
                 }
             }
         }
@@ -1526,16 +1526,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(btnPrintForm_Click);
+                var ClickHandler = new EventHandler(btnPrintForm_Click);
                 if (_btnPrintForm is not null)
                 {
-                    _btnPrintForm.Click -= EventHandler;
+                    _btnPrintForm.Click -= ClickHandler;
                 }
 
                 _btnPrintForm = value;
                 if (_btnPrintForm is not null)
                 {
-                    _btnPrintForm.Click += EventHandler;
+                    _btnPrintForm.Click += ClickHandler;
                 }
             }
         }
@@ -1579,16 +1579,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(rdbShow1AtBat_Click);
+                var ClickHandler = new EventHandler(rdbShow1AtBat_Click);
                 if (_rdbShow1AtBat is not null)
                 {
-                    _rdbShow1AtBat.Click -= EventHandler;
+                    _rdbShow1AtBat.Click -= ClickHandler;
                 }
 
                 _rdbShow1AtBat = value;
                 if (_rdbShow1AtBat is not null)
                 {
-                    _rdbShow1AtBat.Click += EventHandler;
+                    _rdbShow1AtBat.Click += ClickHandler;
                 }
             }
         }
@@ -1604,16 +1604,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(rdbShow1PitchCount_Click);
+                var ClickHandler = new EventHandler(rdbShow1PitchCount_Click);
                 if (_rdbShow1PitchCount is not null)
                 {
-                    _rdbShow1PitchCount.Click -= EventHandler;
+                    _rdbShow1PitchCount.Click -= ClickHandler;
                 }
 
                 _rdbShow1PitchCount = value;
                 if (_rdbShow1PitchCount is not null)
                 {
-                    _rdbShow1PitchCount.Click += EventHandler;
+                    _rdbShow1PitchCount.Click += ClickHandler;
                 }
             }
         }
@@ -1630,16 +1630,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(rdbShow2ScoreboardPic_Click);
+                var ClickHandler = new EventHandler(rdbShow2ScoreboardPic_Click);
                 if (_rdbShow2ScoreboardPic is not null)
                 {
-                    _rdbShow2ScoreboardPic.Click -= EventHandler;
+                    _rdbShow2ScoreboardPic.Click -= ClickHandler;
                 }
 
                 _rdbShow2ScoreboardPic = value;
                 if (_rdbShow2ScoreboardPic is not null)
                 {
-                    _rdbShow2ScoreboardPic.Click += EventHandler;
+                    _rdbShow2ScoreboardPic.Click += ClickHandler;
                 }
             }
         }
@@ -1655,16 +1655,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(rdbShow2Field_Click);
+                var ClickHandler = new EventHandler(rdbShow2Field_Click);
                 if (_rdbShow2Field is not null)
                 {
-                    _rdbShow2Field.Click -= EventHandler;
+                    _rdbShow2Field.Click -= ClickHandler;
                 }
 
                 _rdbShow2Field = value;
                 if (_rdbShow2Field is not null)
                 {
-                    _rdbShow2Field.Click += EventHandler;
+                    _rdbShow2Field.Click += ClickHandler;
                 }
             }
         }
@@ -1680,16 +1680,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(chkSaveWindowState_Click);
+                var ClickHandler = new EventHandler(chkSaveWindowState_Click);
                 if (_chkSaveWindowState is not null)
                 {
-                    _chkSaveWindowState.Click -= EventHandler;
+                    _chkSaveWindowState.Click -= ClickHandler;
                 }
 
                 _chkSaveWindowState = value;
                 if (_chkSaveWindowState is not null)
                 {
-                    _chkSaveWindowState.Click += EventHandler;
+                    _chkSaveWindowState.Click += ClickHandler;
                 }
             }
         }
@@ -1716,16 +1716,16 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new EventHandler(btnResetAllText_Click);
+                var ClickHandler = new EventHandler(btnResetAllText_Click);
                 if (_btnResetAllText is not null)
                 {
-                    _btnResetAllText.Click -= EventHandler;
+                    _btnResetAllText.Click -= ClickHandler;
                 }
 
                 _btnResetAllText = value;
                 if (_btnResetAllText is not null)
                 {
-                    _btnResetAllText.Click += EventHandler;
+                    _btnResetAllText.Click += ClickHandler;
                 }
             }
         }
@@ -1744,19 +1744,19 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                var EventHandler = new GALRARIX.HttpRemote.RemoteOptions.RunningChangedEventHandler(roRemote_RunningChanged);
-                var NamedeventHandler = new GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler(roRemote_ConfigChanged);
+                var RunningChangedHandler = new GALRARIX.HttpRemote.RemoteOptions.RunningChangedEventHandler(roRemote_RunningChanged);
+                var ConfigChangedHandler = new GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler(roRemote_ConfigChanged);
                 if (_roRemote is not null)
                 {
-                    _roRemote.RunningChanged -= EventHandler;
-                    _roRemote.ConfigChanged -= NamedeventHandler;
+                    _roRemote.RunningChanged -= RunningChangedHandler;
+                    _roRemote.ConfigChanged -= ConfigChangedHandler;
                 }
 
                 _roRemote = value;
                 if (_roRemote is not null)
                 {
-                    _roRemote.RunningChanged += EventHandler;
-                    _roRemote.ConfigChanged += NamedeventHandler;
+                    _roRemote.RunningChanged += RunningChangedHandler;
+                    _roRemote.ConfigChanged += ConfigChangedHandler;
                 }
             }
         }
