@@ -63,15 +63,15 @@ namespace Baseball_Scoreboard_Pro
                 // Each control setter detaches the handler from the control it replaces before
                 // attaching it to the new one. A swap therefore never leaves a handler on the old
                 // control or adds it twice.
-                EventHandler value2 = new EventHandler(this.Version_Click);
+                EventHandler clickHandler = new EventHandler(this.Version_Click);
                 if (this._Version != null)
                 {
-                    this._Version.Click -= value2;
+                    this._Version.Click -= clickHandler;
                 }
                 this._Version = value;
                 if (this._Version != null)
                 {
-                    this._Version.Click += value2;
+                    this._Version.Click += clickHandler;
                 }
             }
         }
@@ -85,15 +85,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.Copyright_Click);
+                EventHandler clickHandler = new EventHandler(this.Copyright_Click);
                 if (this._Copyright != null)
                 {
-                    this._Copyright.Click -= value2;
+                    this._Copyright.Click -= clickHandler;
                 }
                 this._Copyright = value;
                 if (this._Copyright != null)
                 {
-                    this._Copyright.Click += value2;
+                    this._Copyright.Click += clickHandler;
                 }
             }
         }
@@ -133,15 +133,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnHelp_Click);
+                EventHandler clickHandler = new EventHandler(this.btnHelp_Click);
                 if (this._btnHelp != null)
                 {
-                    this._btnHelp.Click -= value2;
+                    this._btnHelp.Click -= clickHandler;
                 }
                 this._btnHelp = value;
                 if (this._btnHelp != null)
                 {
-                    this._btnHelp.Click += value2;
+                    this._btnHelp.Click += clickHandler;
                 }
             }
         }
@@ -155,15 +155,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnOptions_Click);
+                EventHandler clickHandler = new EventHandler(this.btnOptions_Click);
                 if (this._btnOptions != null)
                 {
-                    this._btnOptions.Click -= value2;
+                    this._btnOptions.Click -= clickHandler;
                 }
                 this._btnOptions = value;
                 if (this._btnOptions != null)
                 {
-                    this._btnOptions.Click += value2;
+                    this._btnOptions.Click += clickHandler;
                 }
             }
         }
@@ -177,15 +177,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnOk_Click);
+                EventHandler clickHandler = new EventHandler(this.btnOk_Click);
                 if (this._btnOk != null)
                 {
-                    this._btnOk.Click -= value2;
+                    this._btnOk.Click -= clickHandler;
                 }
                 this._btnOk = value;
                 if (this._btnOk != null)
                 {
-                    this._btnOk.Click += value2;
+                    this._btnOk.Click += clickHandler;
                 }
             }
         }
@@ -199,15 +199,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.Label1_Click);
+                EventHandler clickHandler = new EventHandler(this.Label1_Click);
                 if (this._Label1 != null)
                 {
-                    this._Label1.Click -= value2;
+                    this._Label1.Click -= clickHandler;
                 }
                 this._Label1 = value;
                 if (this._Label1 != null)
                 {
-                    this._Label1.Click += value2;
+                    this._Label1.Click += clickHandler;
                 }
             }
         }
@@ -221,15 +221,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.Label2_Click);
+                EventHandler clickHandler = new EventHandler(this.Label2_Click);
                 if (this._Label2 != null)
                 {
-                    this._Label2.Click -= value2;
+                    this._Label2.Click -= clickHandler;
                 }
                 this._Label2 = value;
                 if (this._Label2 != null)
                 {
-                    this._Label2.Click += value2;
+                    this._Label2.Click += clickHandler;
                 }
             }
         }
@@ -256,15 +256,15 @@ namespace Baseball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler value2 = new LinkLabelLinkClickedEventHandler(this.lnkConfigureMultipleScreens_LinkClicked);
+                LinkLabelLinkClickedEventHandler linkClickedHandler = new LinkLabelLinkClickedEventHandler(this.lnkConfigureMultipleScreens_LinkClicked);
                 if (this._lnkConfigureMultipleScreens != null)
                 {
-                    this._lnkConfigureMultipleScreens.LinkClicked -= value2;
+                    this._lnkConfigureMultipleScreens.LinkClicked -= linkClickedHandler;
                 }
                 this._lnkConfigureMultipleScreens = value;
                 if (this._lnkConfigureMultipleScreens != null)
                 {
-                    this._lnkConfigureMultipleScreens.LinkClicked += value2;
+                    this._lnkConfigureMultipleScreens.LinkClicked += linkClickedHandler;
                 }
             }
         }
