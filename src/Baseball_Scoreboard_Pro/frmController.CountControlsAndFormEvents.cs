@@ -109,7 +109,7 @@ namespace Baseball_Scoreboard_Pro
                 default:
                     {
                         // Pass the action to frmScoreboard
-                        MyProject.Forms.frmScoreboard.frmScoreboard_KeyDown(RuntimeHelpers.GetObjectValue(sender), e);
+                        MyProject.Forms.frmScoreboard.frmScoreboard_KeyDown(sender, e);
                         break;
                     }
             }
@@ -118,7 +118,7 @@ namespace Baseball_Scoreboard_Pro
         private void frmController_KeyUp(object sender, KeyEventArgs e)
         {
             // Pass the action to frmScoreboard
-            MyProject.Forms.frmScoreboard.frmScoreboard_KeyUp(RuntimeHelpers.GetObjectValue(sender), e);
+            MyProject.Forms.frmScoreboard.frmScoreboard_KeyUp(sender, e);
         }
 
         private void frmController_Load(object sender, EventArgs e)
