@@ -53,22 +53,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore10VMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore10VMinus1_Click;
                 if (_btnScore10VMinus1 != null)
                 {
-                    _btnScore10VMinus1.PreviewKeyDown -= eventHandler;
-                    _btnScore10VMinus1.Enter -= eventHandler1;
-                    _btnScore10VMinus1.Click -= eventHandler2;
+                    _btnScore10VMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore10VMinus1.Enter -= enterEventHandler;
+                    _btnScore10VMinus1.Click -= clickEventHandler;
                 }
 
                 _btnScore10VMinus1 = value;
                 if (_btnScore10VMinus1 != null)
                 {
-                    _btnScore10VMinus1.PreviewKeyDown += eventHandler;
-                    _btnScore10VMinus1.Enter += eventHandler1;
-                    _btnScore10VMinus1.Click += eventHandler2;
+                    _btnScore10VMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore10VMinus1.Enter += enterEventHandler;
+                    _btnScore10VMinus1.Click += clickEventHandler;
                 }
             }
         }
@@ -82,22 +82,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore10VPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore10VPlus1_Click;
                 if (_btnScore10VPlus1 != null)
                 {
-                    _btnScore10VPlus1.PreviewKeyDown -= eventHandler;
-                    _btnScore10VPlus1.Enter -= eventHandler1;
-                    _btnScore10VPlus1.Click -= eventHandler2;
+                    _btnScore10VPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore10VPlus1.Enter -= enterEventHandler;
+                    _btnScore10VPlus1.Click -= clickEventHandler;
                 }
 
                 _btnScore10VPlus1 = value;
                 if (_btnScore10VPlus1 != null)
                 {
-                    _btnScore10VPlus1.PreviewKeyDown += eventHandler;
-                    _btnScore10VPlus1.Enter += eventHandler1;
-                    _btnScore10VPlus1.Click += eventHandler2;
+                    _btnScore10VPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore10VPlus1.Enter += enterEventHandler;
+                    _btnScore10VPlus1.Click += clickEventHandler;
                 }
             }
         }
@@ -124,22 +124,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore9VMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore9VMinus1_Click;
                 if (_btnScore9VMinus1 != null)
                 {
-                    _btnScore9VMinus1.PreviewKeyDown -= eventHandler;
-                    _btnScore9VMinus1.Enter -= eventHandler1;
-                    _btnScore9VMinus1.Click -= eventHandler2;
+                    _btnScore9VMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore9VMinus1.Enter -= enterEventHandler;
+                    _btnScore9VMinus1.Click -= clickEventHandler;
                 }
 
                 _btnScore9VMinus1 = value;
                 if (_btnScore9VMinus1 != null)
                 {
-                    _btnScore9VMinus1.PreviewKeyDown += eventHandler;
-                    _btnScore9VMinus1.Enter += eventHandler1;
-                    _btnScore9VMinus1.Click += eventHandler2;
+                    _btnScore9VMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore9VMinus1.Enter += enterEventHandler;
+                    _btnScore9VMinus1.Click += clickEventHandler;
                 }
             }
         }
@@ -153,22 +153,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore9VPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore9VPlus1_Click;
                 if (_btnScore9VPlus1 != null)
                 {
-                    _btnScore9VPlus1.PreviewKeyDown -= eventHandler;
-                    _btnScore9VPlus1.Enter -= eventHandler1;
-                    _btnScore9VPlus1.Click -= eventHandler2;
+                    _btnScore9VPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore9VPlus1.Enter -= enterEventHandler;
+                    _btnScore9VPlus1.Click -= clickEventHandler;
                 }
 
                 _btnScore9VPlus1 = value;
                 if (_btnScore9VPlus1 != null)
                 {
-                    _btnScore9VPlus1.PreviewKeyDown += eventHandler;
-                    _btnScore9VPlus1.Enter += eventHandler1;
-                    _btnScore9VPlus1.Click += eventHandler2;
+                    _btnScore9VPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore9VPlus1.Enter += enterEventHandler;
+                    _btnScore9VPlus1.Click += clickEventHandler;
                 }
             }
         }
@@ -195,22 +195,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore8VMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore8VMinus1_Click;
                 if (_btnScore8VMinus1 != null)
                 {
-                    _btnScore8VMinus1.PreviewKeyDown -= eventHandler;
-                    _btnScore8VMinus1.Enter -= eventHandler1;
-                    _btnScore8VMinus1.Click -= eventHandler2;
+                    _btnScore8VMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore8VMinus1.Enter -= enterEventHandler;
+                    _btnScore8VMinus1.Click -= clickEventHandler;
                 }
 
                 _btnScore8VMinus1 = value;
                 if (_btnScore8VMinus1 != null)
                 {
-                    _btnScore8VMinus1.PreviewKeyDown += eventHandler;
-                    _btnScore8VMinus1.Enter += eventHandler1;
-                    _btnScore8VMinus1.Click += eventHandler2;
+                    _btnScore8VMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore8VMinus1.Enter += enterEventHandler;
+                    _btnScore8VMinus1.Click += clickEventHandler;
                 }
             }
         }
@@ -224,22 +224,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore8VPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore8VPlus1_Click;
                 if (_btnScore8VPlus1 != null)
                 {
-                    _btnScore8VPlus1.PreviewKeyDown -= eventHandler;
-                    _btnScore8VPlus1.Enter -= eventHandler1;
-                    _btnScore8VPlus1.Click -= eventHandler2;
+                    _btnScore8VPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore8VPlus1.Enter -= enterEventHandler;
+                    _btnScore8VPlus1.Click -= clickEventHandler;
                 }
 
                 _btnScore8VPlus1 = value;
                 if (_btnScore8VPlus1 != null)
                 {
-                    _btnScore8VPlus1.PreviewKeyDown += eventHandler;
-                    _btnScore8VPlus1.Enter += eventHandler1;
-                    _btnScore8VPlus1.Click += eventHandler2;
+                    _btnScore8VPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore8VPlus1.Enter += enterEventHandler;
+                    _btnScore8VPlus1.Click += clickEventHandler;
                 }
             }
         }
@@ -266,22 +266,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore7VMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore7VMinus1_Click;
                 if (_btnScore7VMinus1 != null)
                 {
-                    _btnScore7VMinus1.PreviewKeyDown -= eventHandler;
-                    _btnScore7VMinus1.Enter -= eventHandler1;
-                    _btnScore7VMinus1.Click -= eventHandler2;
+                    _btnScore7VMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore7VMinus1.Enter -= enterEventHandler;
+                    _btnScore7VMinus1.Click -= clickEventHandler;
                 }
 
                 _btnScore7VMinus1 = value;
                 if (_btnScore7VMinus1 != null)
                 {
-                    _btnScore7VMinus1.PreviewKeyDown += eventHandler;
-                    _btnScore7VMinus1.Enter += eventHandler1;
-                    _btnScore7VMinus1.Click += eventHandler2;
+                    _btnScore7VMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore7VMinus1.Enter += enterEventHandler;
+                    _btnScore7VMinus1.Click += clickEventHandler;
                 }
             }
         }
@@ -295,22 +295,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                PreviewKeyDownEventHandler eventHandler = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                EventHandler eventHandler2 = btnScore7VPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore7VPlus1_Click;
                 if (_btnScore7VPlus1 != null)
                 {
-                    _btnScore7VPlus1.PreviewKeyDown -= eventHandler;
-                    _btnScore7VPlus1.Enter -= eventHandler1;
-                    _btnScore7VPlus1.Click -= eventHandler2;
+                    _btnScore7VPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore7VPlus1.Enter -= enterEventHandler;
+                    _btnScore7VPlus1.Click -= clickEventHandler;
                 }
 
                 _btnScore7VPlus1 = value;
                 if (_btnScore7VPlus1 != null)
                 {
-                    _btnScore7VPlus1.PreviewKeyDown += eventHandler;
-                    _btnScore7VPlus1.Enter += eventHandler1;
-                    _btnScore7VPlus1.Click += eventHandler2;
+                    _btnScore7VPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore7VPlus1.Enter += enterEventHandler;
+                    _btnScore7VPlus1.Click += clickEventHandler;
                 }
             }
         }
@@ -337,22 +337,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore10HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore10HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore10HMinus1 != null)
                 {
-                    _btnScore10HMinus1.Click -= eventHandler;
-                    _btnScore10HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore10HMinus1.Enter -= eventHandler2;
+                    _btnScore10HMinus1.Click -= clickEventHandler;
+                    _btnScore10HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore10HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore10HMinus1 = value;
                 if (_btnScore10HMinus1 != null)
                 {
-                    _btnScore10HMinus1.Click += eventHandler;
-                    _btnScore10HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore10HMinus1.Enter += eventHandler2;
+                    _btnScore10HMinus1.Click += clickEventHandler;
+                    _btnScore10HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore10HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -366,22 +366,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore10HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore10HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore10HPlus1 != null)
                 {
-                    _btnScore10HPlus1.Click -= eventHandler;
-                    _btnScore10HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore10HPlus1.Enter -= eventHandler2;
+                    _btnScore10HPlus1.Click -= clickEventHandler;
+                    _btnScore10HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore10HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore10HPlus1 = value;
                 if (_btnScore10HPlus1 != null)
                 {
-                    _btnScore10HPlus1.Click += eventHandler;
-                    _btnScore10HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore10HPlus1.Enter += eventHandler2;
+                    _btnScore10HPlus1.Click += clickEventHandler;
+                    _btnScore10HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore10HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -408,22 +408,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore9HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore9HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore9HMinus1 != null)
                 {
-                    _btnScore9HMinus1.Click -= eventHandler;
-                    _btnScore9HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore9HMinus1.Enter -= eventHandler2;
+                    _btnScore9HMinus1.Click -= clickEventHandler;
+                    _btnScore9HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore9HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore9HMinus1 = value;
                 if (_btnScore9HMinus1 != null)
                 {
-                    _btnScore9HMinus1.Click += eventHandler;
-                    _btnScore9HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore9HMinus1.Enter += eventHandler2;
+                    _btnScore9HMinus1.Click += clickEventHandler;
+                    _btnScore9HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore9HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -437,22 +437,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore9HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore9HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore9HPlus1 != null)
                 {
-                    _btnScore9HPlus1.Click -= eventHandler;
-                    _btnScore9HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore9HPlus1.Enter -= eventHandler2;
+                    _btnScore9HPlus1.Click -= clickEventHandler;
+                    _btnScore9HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore9HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore9HPlus1 = value;
                 if (_btnScore9HPlus1 != null)
                 {
-                    _btnScore9HPlus1.Click += eventHandler;
-                    _btnScore9HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore9HPlus1.Enter += eventHandler2;
+                    _btnScore9HPlus1.Click += clickEventHandler;
+                    _btnScore9HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore9HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -479,22 +479,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore8HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore8HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore8HMinus1 != null)
                 {
-                    _btnScore8HMinus1.Click -= eventHandler;
-                    _btnScore8HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore8HMinus1.Enter -= eventHandler2;
+                    _btnScore8HMinus1.Click -= clickEventHandler;
+                    _btnScore8HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore8HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore8HMinus1 = value;
                 if (_btnScore8HMinus1 != null)
                 {
-                    _btnScore8HMinus1.Click += eventHandler;
-                    _btnScore8HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore8HMinus1.Enter += eventHandler2;
+                    _btnScore8HMinus1.Click += clickEventHandler;
+                    _btnScore8HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore8HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -508,22 +508,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore8HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore8HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore8HPlus1 != null)
                 {
-                    _btnScore8HPlus1.Click -= eventHandler;
-                    _btnScore8HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore8HPlus1.Enter -= eventHandler2;
+                    _btnScore8HPlus1.Click -= clickEventHandler;
+                    _btnScore8HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore8HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore8HPlus1 = value;
                 if (_btnScore8HPlus1 != null)
                 {
-                    _btnScore8HPlus1.Click += eventHandler;
-                    _btnScore8HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore8HPlus1.Enter += eventHandler2;
+                    _btnScore8HPlus1.Click += clickEventHandler;
+                    _btnScore8HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore8HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -550,22 +550,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore7HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore7HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore7HMinus1 != null)
                 {
-                    _btnScore7HMinus1.Click -= eventHandler;
-                    _btnScore7HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore7HMinus1.Enter -= eventHandler2;
+                    _btnScore7HMinus1.Click -= clickEventHandler;
+                    _btnScore7HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore7HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore7HMinus1 = value;
                 if (_btnScore7HMinus1 != null)
                 {
-                    _btnScore7HMinus1.Click += eventHandler;
-                    _btnScore7HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore7HMinus1.Enter += eventHandler2;
+                    _btnScore7HMinus1.Click += clickEventHandler;
+                    _btnScore7HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore7HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -579,22 +579,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore7HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore7HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore7HPlus1 != null)
                 {
-                    _btnScore7HPlus1.Click -= eventHandler;
-                    _btnScore7HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore7HPlus1.Enter -= eventHandler2;
+                    _btnScore7HPlus1.Click -= clickEventHandler;
+                    _btnScore7HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore7HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore7HPlus1 = value;
                 if (_btnScore7HPlus1 != null)
                 {
-                    _btnScore7HPlus1.Click += eventHandler;
-                    _btnScore7HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore7HPlus1.Enter += eventHandler2;
+                    _btnScore7HPlus1.Click += clickEventHandler;
+                    _btnScore7HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore7HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -621,22 +621,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore6HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore6HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore6HMinus1 != null)
                 {
-                    _btnScore6HMinus1.Click -= eventHandler;
-                    _btnScore6HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore6HMinus1.Enter -= eventHandler2;
+                    _btnScore6HMinus1.Click -= clickEventHandler;
+                    _btnScore6HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore6HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore6HMinus1 = value;
                 if (_btnScore6HMinus1 != null)
                 {
-                    _btnScore6HMinus1.Click += eventHandler;
-                    _btnScore6HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore6HMinus1.Enter += eventHandler2;
+                    _btnScore6HMinus1.Click += clickEventHandler;
+                    _btnScore6HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore6HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -650,22 +650,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore6HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore6HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore6HPlus1 != null)
                 {
-                    _btnScore6HPlus1.Click -= eventHandler;
-                    _btnScore6HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore6HPlus1.Enter -= eventHandler2;
+                    _btnScore6HPlus1.Click -= clickEventHandler;
+                    _btnScore6HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore6HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore6HPlus1 = value;
                 if (_btnScore6HPlus1 != null)
                 {
-                    _btnScore6HPlus1.Click += eventHandler;
-                    _btnScore6HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore6HPlus1.Enter += eventHandler2;
+                    _btnScore6HPlus1.Click += clickEventHandler;
+                    _btnScore6HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore6HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -692,22 +692,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore5HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore5HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore5HMinus1 != null)
                 {
-                    _btnScore5HMinus1.Click -= eventHandler;
-                    _btnScore5HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore5HMinus1.Enter -= eventHandler2;
+                    _btnScore5HMinus1.Click -= clickEventHandler;
+                    _btnScore5HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore5HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore5HMinus1 = value;
                 if (_btnScore5HMinus1 != null)
                 {
-                    _btnScore5HMinus1.Click += eventHandler;
-                    _btnScore5HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore5HMinus1.Enter += eventHandler2;
+                    _btnScore5HMinus1.Click += clickEventHandler;
+                    _btnScore5HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore5HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -721,22 +721,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore5HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore5HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore5HPlus1 != null)
                 {
-                    _btnScore5HPlus1.Click -= eventHandler;
-                    _btnScore5HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore5HPlus1.Enter -= eventHandler2;
+                    _btnScore5HPlus1.Click -= clickEventHandler;
+                    _btnScore5HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore5HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore5HPlus1 = value;
                 if (_btnScore5HPlus1 != null)
                 {
-                    _btnScore5HPlus1.Click += eventHandler;
-                    _btnScore5HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore5HPlus1.Enter += eventHandler2;
+                    _btnScore5HPlus1.Click += clickEventHandler;
+                    _btnScore5HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore5HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -763,22 +763,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore4HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore4HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore4HMinus1 != null)
                 {
-                    _btnScore4HMinus1.Click -= eventHandler;
-                    _btnScore4HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore4HMinus1.Enter -= eventHandler2;
+                    _btnScore4HMinus1.Click -= clickEventHandler;
+                    _btnScore4HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore4HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore4HMinus1 = value;
                 if (_btnScore4HMinus1 != null)
                 {
-                    _btnScore4HMinus1.Click += eventHandler;
-                    _btnScore4HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore4HMinus1.Enter += eventHandler2;
+                    _btnScore4HMinus1.Click += clickEventHandler;
+                    _btnScore4HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore4HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -792,22 +792,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore4HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore4HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore4HPlus1 != null)
                 {
-                    _btnScore4HPlus1.Click -= eventHandler;
-                    _btnScore4HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore4HPlus1.Enter -= eventHandler2;
+                    _btnScore4HPlus1.Click -= clickEventHandler;
+                    _btnScore4HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore4HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore4HPlus1 = value;
                 if (_btnScore4HPlus1 != null)
                 {
-                    _btnScore4HPlus1.Click += eventHandler;
-                    _btnScore4HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore4HPlus1.Enter += eventHandler2;
+                    _btnScore4HPlus1.Click += clickEventHandler;
+                    _btnScore4HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore4HPlus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -834,22 +834,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore3HMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore3HMinus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore3HMinus1 != null)
                 {
-                    _btnScore3HMinus1.Click -= eventHandler;
-                    _btnScore3HMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore3HMinus1.Enter -= eventHandler2;
+                    _btnScore3HMinus1.Click -= clickEventHandler;
+                    _btnScore3HMinus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore3HMinus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore3HMinus1 = value;
                 if (_btnScore3HMinus1 != null)
                 {
-                    _btnScore3HMinus1.Click += eventHandler;
-                    _btnScore3HMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore3HMinus1.Enter += eventHandler2;
+                    _btnScore3HMinus1.Click += clickEventHandler;
+                    _btnScore3HMinus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore3HMinus1.Enter += enterEventHandler;
                 }
             }
         }
@@ -863,22 +863,22 @@ namespace Baseball_Scoreboard_Pro
 
             set
             {
-                EventHandler eventHandler = btnScore3HPlus1_Click;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = HighlightNothing_Enter;
+                EventHandler clickEventHandler = btnScore3HPlus1_Click;
+                PreviewKeyDownEventHandler previewKeyDownEventHandler = ArrowKeys_PreviewKeyDown;
+                EventHandler enterEventHandler = HighlightNothing_Enter;
                 if (_btnScore3HPlus1 != null)
                 {
-                    _btnScore3HPlus1.Click -= eventHandler;
-                    _btnScore3HPlus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore3HPlus1.Enter -= eventHandler2;
+                    _btnScore3HPlus1.Click -= clickEventHandler;
+                    _btnScore3HPlus1.PreviewKeyDown -= previewKeyDownEventHandler;
+                    _btnScore3HPlus1.Enter -= enterEventHandler;
                 }
 
                 _btnScore3HPlus1 = value;
                 if (_btnScore3HPlus1 != null)
                 {
-                    _btnScore3HPlus1.Click += eventHandler;
-                    _btnScore3HPlus1.PreviewKeyDown += eventHandler1;
-                    _btnScore3HPlus1.Enter += eventHandler2;
+                    _btnScore3HPlus1.Click += clickEventHandler;
+                    _btnScore3HPlus1.PreviewKeyDown += previewKeyDownEventHandler;
+                    _btnScore3HPlus1.Enter += enterEventHandler;
                 }
             }
         }
