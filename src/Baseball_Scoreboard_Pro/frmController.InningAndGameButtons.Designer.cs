@@ -13,19 +13,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore2HMinus1_Click;
+				EventHandler clickEventHandler = btnScore2HMinus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore2HMinus1 != null) {
-					_btnScore2HMinus1.Click -= eventHandler;
+					_btnScore2HMinus1.Click -= clickEventHandler;
 					_btnScore2HMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore2HMinus1.Enter -= eventHandler1;
+					_btnScore2HMinus1.Enter -= enterEventHandler;
 				}
 				_btnScore2HMinus1 = value;
 				if (_btnScore2HMinus1 != null) {
-					_btnScore2HMinus1.Click += eventHandler;
+					_btnScore2HMinus1.Click += clickEventHandler;
 					_btnScore2HMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore2HMinus1.Enter += eventHandler1;
+					_btnScore2HMinus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -36,19 +36,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore2HPlus1_Click;
+				EventHandler clickEventHandler = btnScore2HPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore2HPlus1 != null) {
-					_btnScore2HPlus1.Click -= eventHandler;
+					_btnScore2HPlus1.Click -= clickEventHandler;
 					_btnScore2HPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore2HPlus1.Enter -= eventHandler1;
+					_btnScore2HPlus1.Enter -= enterEventHandler;
 				}
 				_btnScore2HPlus1 = value;
 				if (_btnScore2HPlus1 != null) {
-					_btnScore2HPlus1.Click += eventHandler;
+					_btnScore2HPlus1.Click += clickEventHandler;
 					_btnScore2HPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore2HPlus1.Enter += eventHandler1;
+					_btnScore2HPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -67,19 +67,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore1HMinus1_Click;
+				EventHandler clickEventHandler = btnScore1HMinus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore1HMinus1 != null) {
-					_btnScore1HMinus1.Click -= eventHandler;
+					_btnScore1HMinus1.Click -= clickEventHandler;
 					_btnScore1HMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore1HMinus1.Enter -= eventHandler1;
+					_btnScore1HMinus1.Enter -= enterEventHandler;
 				}
 				_btnScore1HMinus1 = value;
 				if (_btnScore1HMinus1 != null) {
-					_btnScore1HMinus1.Click += eventHandler;
+					_btnScore1HMinus1.Click += clickEventHandler;
 					_btnScore1HMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore1HMinus1.Enter += eventHandler1;
+					_btnScore1HMinus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -90,19 +90,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore1HPlus1_Click;
+				EventHandler clickEventHandler = btnScore1HPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore1HPlus1 != null) {
-					_btnScore1HPlus1.Click -= eventHandler;
+					_btnScore1HPlus1.Click -= clickEventHandler;
 					_btnScore1HPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore1HPlus1.Enter -= eventHandler1;
+					_btnScore1HPlus1.Enter -= enterEventHandler;
 				}
 				_btnScore1HPlus1 = value;
 				if (_btnScore1HPlus1 != null) {
-					_btnScore1HPlus1.Click += eventHandler;
+					_btnScore1HPlus1.Click += clickEventHandler;
 					_btnScore1HPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore1HPlus1.Enter += eventHandler1;
+					_btnScore1HPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -122,18 +122,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore6VMinus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore6VMinus1_Click;
 				if (_btnScore6VMinus1 != null) {
 					_btnScore6VMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore6VMinus1.Enter -= eventHandler;
-					_btnScore6VMinus1.Click -= eventHandler1;
+					_btnScore6VMinus1.Enter -= enterEventHandler;
+					_btnScore6VMinus1.Click -= clickEventHandler;
 				}
 				_btnScore6VMinus1 = value;
 				if (_btnScore6VMinus1 != null) {
 					_btnScore6VMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore6VMinus1.Enter += eventHandler;
-					_btnScore6VMinus1.Click += eventHandler1;
+					_btnScore6VMinus1.Enter += enterEventHandler;
+					_btnScore6VMinus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -145,18 +145,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore6VPlus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore6VPlus1_Click;
 				if (_btnScore6VPlus1 != null) {
 					_btnScore6VPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore6VPlus1.Enter -= eventHandler;
-					_btnScore6VPlus1.Click -= eventHandler1;
+					_btnScore6VPlus1.Enter -= enterEventHandler;
+					_btnScore6VPlus1.Click -= clickEventHandler;
 				}
 				_btnScore6VPlus1 = value;
 				if (_btnScore6VPlus1 != null) {
 					_btnScore6VPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore6VPlus1.Enter += eventHandler;
-					_btnScore6VPlus1.Click += eventHandler1;
+					_btnScore6VPlus1.Enter += enterEventHandler;
+					_btnScore6VPlus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -176,18 +176,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore5VMinus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore5VMinus1_Click;
 				if (_btnScore5VMinus1 != null) {
 					_btnScore5VMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore5VMinus1.Enter -= eventHandler;
-					_btnScore5VMinus1.Click -= eventHandler1;
+					_btnScore5VMinus1.Enter -= enterEventHandler;
+					_btnScore5VMinus1.Click -= clickEventHandler;
 				}
 				_btnScore5VMinus1 = value;
 				if (_btnScore5VMinus1 != null) {
 					_btnScore5VMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore5VMinus1.Enter += eventHandler;
-					_btnScore5VMinus1.Click += eventHandler1;
+					_btnScore5VMinus1.Enter += enterEventHandler;
+					_btnScore5VMinus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -199,18 +199,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore5VPlus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore5VPlus1_Click;
 				if (_btnScore5VPlus1 != null) {
 					_btnScore5VPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore5VPlus1.Enter -= eventHandler;
-					_btnScore5VPlus1.Click -= eventHandler1;
+					_btnScore5VPlus1.Enter -= enterEventHandler;
+					_btnScore5VPlus1.Click -= clickEventHandler;
 				}
 				_btnScore5VPlus1 = value;
 				if (_btnScore5VPlus1 != null) {
 					_btnScore5VPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore5VPlus1.Enter += eventHandler;
-					_btnScore5VPlus1.Click += eventHandler1;
+					_btnScore5VPlus1.Enter += enterEventHandler;
+					_btnScore5VPlus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -230,18 +230,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore4VMinus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore4VMinus1_Click;
 				if (_btnScore4VMinus1 != null) {
 					_btnScore4VMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore4VMinus1.Enter -= eventHandler;
-					_btnScore4VMinus1.Click -= eventHandler1;
+					_btnScore4VMinus1.Enter -= enterEventHandler;
+					_btnScore4VMinus1.Click -= clickEventHandler;
 				}
 				_btnScore4VMinus1 = value;
 				if (_btnScore4VMinus1 != null) {
 					_btnScore4VMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore4VMinus1.Enter += eventHandler;
-					_btnScore4VMinus1.Click += eventHandler1;
+					_btnScore4VMinus1.Enter += enterEventHandler;
+					_btnScore4VMinus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -252,19 +252,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore4VPlus1_Click;
+				EventHandler clickEventHandler = btnScore4VPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore4VPlus1 != null) {
-					_btnScore4VPlus1.Click -= eventHandler;
+					_btnScore4VPlus1.Click -= clickEventHandler;
 					_btnScore4VPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore4VPlus1.Enter -= eventHandler1;
+					_btnScore4VPlus1.Enter -= enterEventHandler;
 				}
 				_btnScore4VPlus1 = value;
 				if (_btnScore4VPlus1 != null) {
-					_btnScore4VPlus1.Click += eventHandler;
+					_btnScore4VPlus1.Click += clickEventHandler;
 					_btnScore4VPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore4VPlus1.Enter += eventHandler1;
+					_btnScore4VPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -284,18 +284,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore3VMinus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore3VMinus1_Click;
 				if (_btnScore3VMinus1 != null) {
 					_btnScore3VMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore3VMinus1.Enter -= eventHandler;
-					_btnScore3VMinus1.Click -= eventHandler1;
+					_btnScore3VMinus1.Enter -= enterEventHandler;
+					_btnScore3VMinus1.Click -= clickEventHandler;
 				}
 				_btnScore3VMinus1 = value;
 				if (_btnScore3VMinus1 != null) {
 					_btnScore3VMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore3VMinus1.Enter += eventHandler;
-					_btnScore3VMinus1.Click += eventHandler1;
+					_btnScore3VMinus1.Enter += enterEventHandler;
+					_btnScore3VMinus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -306,19 +306,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore3VPlus1_Click;
+				EventHandler clickEventHandler = btnScore3VPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore3VPlus1 != null) {
-					_btnScore3VPlus1.Click -= eventHandler;
+					_btnScore3VPlus1.Click -= clickEventHandler;
 					_btnScore3VPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore3VPlus1.Enter -= eventHandler1;
+					_btnScore3VPlus1.Enter -= enterEventHandler;
 				}
 				_btnScore3VPlus1 = value;
 				if (_btnScore3VPlus1 != null) {
-					_btnScore3VPlus1.Click += eventHandler;
+					_btnScore3VPlus1.Click += clickEventHandler;
 					_btnScore3VPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore3VPlus1.Enter += eventHandler1;
+					_btnScore3VPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -338,18 +338,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore2VMinus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore2VMinus1_Click;
 				if (_btnScore2VMinus1 != null) {
 					_btnScore2VMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore2VMinus1.Enter -= eventHandler;
-					_btnScore2VMinus1.Click -= eventHandler1;
+					_btnScore2VMinus1.Enter -= enterEventHandler;
+					_btnScore2VMinus1.Click -= clickEventHandler;
 				}
 				_btnScore2VMinus1 = value;
 				if (_btnScore2VMinus1 != null) {
 					_btnScore2VMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore2VMinus1.Enter += eventHandler;
-					_btnScore2VMinus1.Click += eventHandler1;
+					_btnScore2VMinus1.Enter += enterEventHandler;
+					_btnScore2VMinus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -360,19 +360,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore2VPlus1_Click;
+				EventHandler clickEventHandler = btnScore2VPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore2VPlus1 != null) {
-					_btnScore2VPlus1.Click -= eventHandler;
+					_btnScore2VPlus1.Click -= clickEventHandler;
 					_btnScore2VPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore2VPlus1.Enter -= eventHandler1;
+					_btnScore2VPlus1.Enter -= enterEventHandler;
 				}
 				_btnScore2VPlus1 = value;
 				if (_btnScore2VPlus1 != null) {
-					_btnScore2VPlus1.Click += eventHandler;
+					_btnScore2VPlus1.Click += clickEventHandler;
 					_btnScore2VPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore2VPlus1.Enter += eventHandler1;
+					_btnScore2VPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -392,18 +392,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnScore1VMinus1_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnScore1VMinus1_Click;
 				if (_btnScore1VMinus1 != null) {
 					_btnScore1VMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore1VMinus1.Enter -= eventHandler;
-					_btnScore1VMinus1.Click -= eventHandler1;
+					_btnScore1VMinus1.Enter -= enterEventHandler;
+					_btnScore1VMinus1.Click -= clickEventHandler;
 				}
 				_btnScore1VMinus1 = value;
 				if (_btnScore1VMinus1 != null) {
 					_btnScore1VMinus1.PreviewKeyDown += keyEventHandler;
-					_btnScore1VMinus1.Enter += eventHandler;
-					_btnScore1VMinus1.Click += eventHandler1;
+					_btnScore1VMinus1.Enter += enterEventHandler;
+					_btnScore1VMinus1.Click += clickEventHandler;
 				}
 			}
 		}
@@ -414,19 +414,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnScore1VPlus1_Click;
+				EventHandler clickEventHandler = btnScore1VPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnScore1VPlus1 != null) {
-					_btnScore1VPlus1.Click -= eventHandler;
+					_btnScore1VPlus1.Click -= clickEventHandler;
 					_btnScore1VPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnScore1VPlus1.Enter -= eventHandler1;
+					_btnScore1VPlus1.Enter -= enterEventHandler;
 				}
 				_btnScore1VPlus1 = value;
 				if (_btnScore1VPlus1 != null) {
-					_btnScore1VPlus1.Click += eventHandler;
+					_btnScore1VPlus1.Click += clickEventHandler;
 					_btnScore1VPlus1.PreviewKeyDown += keyEventHandler;
-					_btnScore1VPlus1.Enter += eventHandler1;
+					_btnScore1VPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -437,19 +437,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnNewGame_Click_1;
+				EventHandler clickEventHandler = btnNewGame_Click_1;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnNewGame != null) {
-					_btnNewGame.Click -= eventHandler;
+					_btnNewGame.Click -= clickEventHandler;
 					_btnNewGame.PreviewKeyDown -= keyEventHandler;
-					_btnNewGame.Enter -= eventHandler1;
+					_btnNewGame.Enter -= enterEventHandler;
 				}
 				_btnNewGame = value;
 				if (_btnNewGame != null) {
-					_btnNewGame.Click += eventHandler;
+					_btnNewGame.Click += clickEventHandler;
 					_btnNewGame.PreviewKeyDown += keyEventHandler;
-					_btnNewGame.Enter += eventHandler1;
+					_btnNewGame.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -461,18 +461,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnExit_Click_1;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnExit_Click_1;
 				if (_btnExit != null) {
 					_btnExit.PreviewKeyDown -= keyEventHandler;
-					_btnExit.Enter -= eventHandler;
-					_btnExit.Click -= eventHandler1;
+					_btnExit.Enter -= enterEventHandler;
+					_btnExit.Click -= clickEventHandler;
 				}
 				_btnExit = value;
 				if (_btnExit != null) {
 					_btnExit.PreviewKeyDown += keyEventHandler;
-					_btnExit.Enter += eventHandler;
-					_btnExit.Click += eventHandler1;
+					_btnExit.Enter += enterEventHandler;
+					_btnExit.Click += clickEventHandler;
 				}
 			}
 		}
@@ -484,18 +484,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnNewBatter_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnNewBatter_Click;
 				if (_btnNewBatter != null) {
 					_btnNewBatter.PreviewKeyDown -= keyEventHandler;
-					_btnNewBatter.Enter -= eventHandler;
-					_btnNewBatter.Click -= eventHandler1;
+					_btnNewBatter.Enter -= enterEventHandler;
+					_btnNewBatter.Click -= clickEventHandler;
 				}
 				_btnNewBatter = value;
 				if (_btnNewBatter != null) {
 					_btnNewBatter.PreviewKeyDown += keyEventHandler;
-					_btnNewBatter.Enter += eventHandler;
-					_btnNewBatter.Click += eventHandler1;
+					_btnNewBatter.Enter += enterEventHandler;
+					_btnNewBatter.Click += clickEventHandler;
 				}
 			}
 		}
@@ -507,18 +507,18 @@ namespace Baseball_Scoreboard_Pro
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler = HighlightNothing_Enter;
-				EventHandler eventHandler1 = btnNextHalf_Click;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
+				EventHandler clickEventHandler = btnNextHalf_Click;
 				if (_btnNextHalfInning != null) {
 					_btnNextHalfInning.PreviewKeyDown -= keyEventHandler;
-					_btnNextHalfInning.Enter -= eventHandler;
-					_btnNextHalfInning.Click -= eventHandler1;
+					_btnNextHalfInning.Enter -= enterEventHandler;
+					_btnNextHalfInning.Click -= clickEventHandler;
 				}
 				_btnNextHalfInning = value;
 				if (_btnNextHalfInning != null) {
 					_btnNextHalfInning.PreviewKeyDown += keyEventHandler;
-					_btnNextHalfInning.Enter += eventHandler;
-					_btnNextHalfInning.Click += eventHandler1;
+					_btnNextHalfInning.Enter += enterEventHandler;
+					_btnNextHalfInning.Click += clickEventHandler;
 				}
 			}
 		}
@@ -537,19 +537,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = diaBase3_Click;
+				EventHandler clickEventHandler = diaBase3_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnBase3 != null) {
-					_btnBase3.Click -= eventHandler;
+					_btnBase3.Click -= clickEventHandler;
 					_btnBase3.PreviewKeyDown -= keyEventHandler;
-					_btnBase3.Enter -= eventHandler1;
+					_btnBase3.Enter -= enterEventHandler;
 				}
 				_btnBase3 = value;
 				if (_btnBase3 != null) {
-					_btnBase3.Click += eventHandler;
+					_btnBase3.Click += clickEventHandler;
 					_btnBase3.PreviewKeyDown += keyEventHandler;
-					_btnBase3.Enter += eventHandler1;
+					_btnBase3.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -560,19 +560,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = diaBase2_Click;
+				EventHandler clickEventHandler = diaBase2_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnBase2 != null) {
-					_btnBase2.Click -= eventHandler;
+					_btnBase2.Click -= clickEventHandler;
 					_btnBase2.PreviewKeyDown -= keyEventHandler;
-					_btnBase2.Enter -= eventHandler1;
+					_btnBase2.Enter -= enterEventHandler;
 				}
 				_btnBase2 = value;
 				if (_btnBase2 != null) {
-					_btnBase2.Click += eventHandler;
+					_btnBase2.Click += clickEventHandler;
 					_btnBase2.PreviewKeyDown += keyEventHandler;
-					_btnBase2.Enter += eventHandler1;
+					_btnBase2.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -583,19 +583,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = diaBase1_Click;
+				EventHandler clickEventHandler = diaBase1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnBase1 != null) {
-					_btnBase1.Click -= eventHandler;
+					_btnBase1.Click -= clickEventHandler;
 					_btnBase1.PreviewKeyDown -= keyEventHandler;
-					_btnBase1.Enter -= eventHandler1;
+					_btnBase1.Enter -= enterEventHandler;
 				}
 				_btnBase1 = value;
 				if (_btnBase1 != null) {
-					_btnBase1.Click += eventHandler;
+					_btnBase1.Click += clickEventHandler;
 					_btnBase1.PreviewKeyDown += keyEventHandler;
-					_btnBase1.Enter += eventHandler1;
+					_btnBase1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -614,19 +614,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnOutMinus1_Click;
+				EventHandler clickEventHandler = btnOutMinus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnOutMinus1 != null) {
-					_btnOutMinus1.Click -= eventHandler;
+					_btnOutMinus1.Click -= clickEventHandler;
 					_btnOutMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnOutMinus1.Enter -= eventHandler1;
+					_btnOutMinus1.Enter -= enterEventHandler;
 				}
 				_btnOutMinus1 = value;
 				if (_btnOutMinus1 != null) {
-					_btnOutMinus1.Click += eventHandler;
+					_btnOutMinus1.Click += clickEventHandler;
 					_btnOutMinus1.PreviewKeyDown += keyEventHandler;
-					_btnOutMinus1.Enter += eventHandler1;
+					_btnOutMinus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -637,19 +637,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnOutPlus1_Click;
+				EventHandler clickEventHandler = btnOutPlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnOutPlus1 != null) {
-					_btnOutPlus1.Click -= eventHandler;
+					_btnOutPlus1.Click -= clickEventHandler;
 					_btnOutPlus1.PreviewKeyDown -= keyEventHandler;
-					_btnOutPlus1.Enter -= eventHandler1;
+					_btnOutPlus1.Enter -= enterEventHandler;
 				}
 				_btnOutPlus1 = value;
 				if (_btnOutPlus1 != null) {
-					_btnOutPlus1.Click += eventHandler;
+					_btnOutPlus1.Click += clickEventHandler;
 					_btnOutPlus1.PreviewKeyDown += keyEventHandler;
-					_btnOutPlus1.Enter += eventHandler1;
+					_btnOutPlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -660,19 +660,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnStrikePlus1_Click;
+				EventHandler clickEventHandler = btnStrikePlus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnStrikePlus1 != null) {
-					_btnStrikePlus1.Click -= eventHandler;
+					_btnStrikePlus1.Click -= clickEventHandler;
 					_btnStrikePlus1.PreviewKeyDown -= keyEventHandler;
-					_btnStrikePlus1.Enter -= eventHandler1;
+					_btnStrikePlus1.Enter -= enterEventHandler;
 				}
 				_btnStrikePlus1 = value;
 				if (_btnStrikePlus1 != null) {
-					_btnStrikePlus1.Click += eventHandler;
+					_btnStrikePlus1.Click += clickEventHandler;
 					_btnStrikePlus1.PreviewKeyDown += keyEventHandler;
-					_btnStrikePlus1.Enter += eventHandler1;
+					_btnStrikePlus1.Enter += enterEventHandler;
 				}
 			}
 		}
@@ -683,19 +683,19 @@ namespace Baseball_Scoreboard_Pro
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = btnStrikeMinus1_Click;
+				EventHandler clickEventHandler = btnStrikeMinus1_Click;
 				PreviewKeyDownEventHandler keyEventHandler = ArrowKeys_PreviewKeyDown;
-				EventHandler eventHandler1 = HighlightNothing_Enter;
+				EventHandler enterEventHandler = HighlightNothing_Enter;
 				if (_btnStrikeMinus1 != null) {
-					_btnStrikeMinus1.Click -= eventHandler;
+					_btnStrikeMinus1.Click -= clickEventHandler;
 					_btnStrikeMinus1.PreviewKeyDown -= keyEventHandler;
-					_btnStrikeMinus1.Enter -= eventHandler1;
+					_btnStrikeMinus1.Enter -= enterEventHandler;
 				}
 				_btnStrikeMinus1 = value;
 				if (_btnStrikeMinus1 != null) {
-					_btnStrikeMinus1.Click += eventHandler;
+					_btnStrikeMinus1.Click += clickEventHandler;
 					_btnStrikeMinus1.PreviewKeyDown += keyEventHandler;
-					_btnStrikeMinus1.Enter += eventHandler1;
+					_btnStrikeMinus1.Enter += enterEventHandler;
 				}
 			}
 		}
