@@ -23,7 +23,7 @@ namespace Baseball_Scoreboard_Pro.Tests
             Client.DataReceived += m => { ClientGot = m; ClientReceived.Set(); };
             Client.Connected += () => Connected.Set();
             var Disconnected = new ManualResetEventSlim();
-            Client.Disonnected += () => Disconnected.Set();
+            Client.Disconnected += () => Disconnected.Set();
 
             var Any = new IPEndPoint(IPAddress.Loopback, 0);
             IPEndPoint Bound = Server.Start(ref Any);

@@ -46,13 +46,13 @@ namespace GALRARIX.HttpRemote
                 if (_m_oNetServer != null)
                 {
                     _m_oNetServer.DataReceived -= m_oNetServer_DataReceived;
-                    _m_oNetServer.ClientDisonnected -= m_oNetServer_ClientDisonnected;
+                    _m_oNetServer.ClientDisconnected -= m_oNetServer_ClientDisconnected;
                 }
                 _m_oNetServer = value;
                 if (_m_oNetServer != null)
                 {
                     _m_oNetServer.DataReceived += m_oNetServer_DataReceived;
-                    _m_oNetServer.ClientDisonnected += m_oNetServer_ClientDisonnected;
+                    _m_oNetServer.ClientDisconnected += m_oNetServer_ClientDisconnected;
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace GALRARIX.HttpRemote
             m_oRequests[Client] = sData;
         }
 
-        private void m_oNetServer_ClientDisonnected(ref TcpClient OldClient)
+        private void m_oNetServer_ClientDisconnected(ref TcpClient OldClient)
         {
             m_oRequests.Remove(OldClient);
         }

@@ -59,21 +59,21 @@ namespace GALRARIX.NetworkConnection {
 			}
 		}
 
-		private volatile DisonnectedEventHandler DisonnectedEvent;
-		public delegate void DisonnectedEventHandler();
-		public event DisonnectedEventHandler Disonnected {
+		private volatile DisconnectedEventHandler DisconnectedEvent;
+		public delegate void DisconnectedEventHandler();
+		public event DisconnectedEventHandler Disconnected {
 			add {
-				DisonnectedEvent = (DisonnectedEventHandler) Delegate.Combine(DisonnectedEvent, value);
+				DisconnectedEvent = (DisconnectedEventHandler) Delegate.Combine(DisconnectedEvent, value);
 			}
 			remove {
-				DisonnectedEvent = (DisonnectedEventHandler) Delegate.Remove(DisonnectedEvent, value);
+				DisconnectedEvent = (DisconnectedEventHandler) Delegate.Remove(DisconnectedEvent, value);
 			}
 		}
 
 		private void OnDisconnected(object Item) {
-			DisonnectedEventHandler oDisonnectedEvent = DisonnectedEvent;
-			if(oDisonnectedEvent != null) {
-				oDisonnectedEvent();
+			DisconnectedEventHandler oDisconnectedEvent = DisconnectedEvent;
+			if(oDisconnectedEvent != null) {
+				oDisconnectedEvent();
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace GALRARIX.NetworkConnection {
 				return;
 			}
 			// m_oClient is cleared only after the stream and socket are closed. The pending read
-			// then fails and raises Disonnected through ClientDisconnectedHandler.
+			// then fails and raises Disconnected through ClientDisconnectedHandler.
 			// Closed through a copy: the failing read may clear m_oClient on a socket thread meanwhile.
 			TcpClient OldClient = m_oClient;
 			NetCommon.ClientDisconnect(ref OldClient);
@@ -224,7 +224,7 @@ namespace GALRARIX.NetworkConnection {
 			}
 
 			// Connected is posted before the first read starts, so it is queued ahead of any
-			// DataReceived or Disonnected from this connection.
+			// DataReceived or Disconnected from this connection.
 			m_oSyncContext.Post(new SendOrPostCallback(OnConnected), null);
 
 			NetCommon.ClientDisconnectedDelegate ClientDisconnectedDelegate = new NetCommon.ClientDisconnectedDelegate(ClientDisconnectedHandler);
@@ -234,7 +234,7 @@ namespace GALRARIX.NetworkConnection {
 
 		/// <summary>
 		/// Silently drops the message when there is no client. A write failure is reported later as
-		/// Disonnected, not as an exception.
+		/// Disconnected, not as an exception.
 		/// </summary>
 		public void SendData(ref string Message) {
 			if(m_oClient == null) {
@@ -248,7 +248,7 @@ namespace GALRARIX.NetworkConnection {
 
 		/// <summary>
 		/// Can run on a socket thread, and several times for one connection, e.g. after a failed
-		/// send and a failed read; each call posts another Disonnected.
+		/// send and a failed read; each call posts another Disconnected.
 		/// </summary>
 		private void ClientDisconnectedHandler(ref TcpClient Client) {
 			// Only this connection's client is cleared: after Disconnect and Connect the field

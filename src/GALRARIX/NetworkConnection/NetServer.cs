@@ -32,11 +32,11 @@ namespace GALRARIX.NetworkConnection
                 Handler(ref NewClient);
         }
 
-        public event ClientDisonnectedEventHandler ClientDisonnected;
-        public delegate void ClientDisonnectedEventHandler(ref TcpClient OldClient);
+        public event ClientDisconnectedEventHandler ClientDisconnected;
+        public delegate void ClientDisconnectedEventHandler(ref TcpClient OldClient);
         private void OnClientDisconnected(TcpClient OldClient)
         {
-            ClientDisonnectedEventHandler Handler = ClientDisonnected;
+            ClientDisconnectedEventHandler Handler = ClientDisconnected;
             if (Handler != null)
                 Handler(ref OldClient);
         }
