@@ -117,18 +117,15 @@ namespace GALRARIX.NetworkConnection {
 
 			try {
 				m_oClient.BeginConnect(ServerAddress, ServerPort, new AsyncCallback(ConnectCallback), m_oClient);
-			} catch(SocketException sex) {
-				SocketException SockEx = sex;
+			} catch(SocketException SockEx) {
 				// The client is cleared before the failure is posted, so a ConnectFailed handler
 				// can call Connect again.
 				m_oClient = null;
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), SockEx.Message);
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDisEx = odex;
+			} catch(ObjectDisposedException ObjDisEx) {
 				m_oClient = null;
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), ObjDisEx.Message);
-			} catch(ArgumentOutOfRangeException aoorex) {
-				ArgumentOutOfRangeException AOORex = aoorex;
+			} catch(ArgumentOutOfRangeException AOORex) {
 				m_oClient = null;
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), AOORex.Message);
 			}
@@ -164,11 +161,9 @@ namespace GALRARIX.NetworkConnection {
 				System.Net.IPEndPoint LocalEP;
 				try {
 					LocalEP = (System.Net.IPEndPoint) m_oClient.Client.LocalEndPoint;
-				} catch(SocketException sex) {
-					SocketException SockEx = sex;
+				} catch(SocketException) {
 					LocalEP = null;
-				} catch(ObjectDisposedException odex) {
-					ObjectDisposedException ObjDisEx = odex;
+				} catch(ObjectDisposedException) {
 					LocalEP = null;
 				}
 				return LocalEP;
@@ -183,11 +178,9 @@ namespace GALRARIX.NetworkConnection {
 				System.Net.IPEndPoint RemoteEP;
 				try {
 					RemoteEP = (System.Net.IPEndPoint) m_oClient.Client.RemoteEndPoint;
-				} catch(SocketException sex) {
-					SocketException SockEx = sex;
+				} catch(SocketException) {
 					RemoteEP = null;
-				} catch(ObjectDisposedException odex) {
-					ObjectDisposedException ObjDisEx = odex;
+				} catch(ObjectDisposedException) {
 					RemoteEP = null;
 				}
 				return RemoteEP;
@@ -199,24 +192,20 @@ namespace GALRARIX.NetworkConnection {
 		/// because Disconnect may already have nulled the field.
 		/// </summary>
 		private void ConnectCallback(IAsyncResult AsyncResult) {
-			byte[] Buffer = new byte[1025];
 			TcpClient Client = (TcpClient) AsyncResult.AsyncState;
 			try {
 				Client.EndConnect(AsyncResult);
-			} catch(NullReferenceException nrex) {
-				NullReferenceException NullRefEx = nrex;
+			} catch(NullReferenceException) {
 				Client.Close();
 				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), "Connection was aborted");
 				return;
-			} catch(SocketException sex) {
-				SocketException SockEx = sex;
+			} catch(SocketException SockEx) {
 				Client.Close();
 				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), SockEx.Message);
 				return;
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDisEx = odex;
+			} catch(ObjectDisposedException ObjDisEx) {
 				Client.Close();
 				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), ObjDisEx.Message);
@@ -240,10 +229,8 @@ namespace GALRARIX.NetworkConnection {
 			if(m_oClient == null) {
 				return;
 			}
-			ref TcpClient argClient = ref m_oClient;
-			ref string argMessage = ref Message;
 			NetCommon.ClientDisconnectedDelegate DisconnectedDelegate = new NetCommon.ClientDisconnectedDelegate(ClientDisconnectedHandler);
-			NetCommon.ClientSendData(ref argClient, ref argMessage, ref DisconnectedDelegate);
+			NetCommon.ClientSendData(ref m_oClient, ref Message, ref DisconnectedDelegate);
 		}
 
 		/// <summary>

@@ -12,11 +12,10 @@ namespace GALRARIX.NetworkConnection {
 	sealed class NetCommon {
 
 		public static void ClientSendData(ref TcpClient Client, ref string Message, ref ClientDisconnectedDelegate DisconnectedDelegate) {
-			ref TcpClient argClient = ref Client;
 			// ASCII encoding turns every non-ASCII character into '?'. There is no framing, so the
 			// receiver sees a plain byte stream with no message boundaries.
 			byte[] Bytes = Encoding.ASCII.GetBytes(Message);
-			ClientSendDataBytes(ref argClient, ref Bytes, ref DisconnectedDelegate);
+			ClientSendDataBytes(ref Client, ref Bytes, ref DisconnectedDelegate);
 		}
 
 		public static void ClientSendDataBytes(ref TcpClient Client, ref byte[] Bytes, ref ClientDisconnectedDelegate DisconnectedDelegate) {
@@ -25,18 +24,15 @@ namespace GALRARIX.NetworkConnection {
 				// GetStream throws InvalidOperationException when the client is not connected, and
 				// that case is treated as a disconnect.
 				Stream = Client.GetStream();
-			} catch(InvalidOperationException ioex) {
-				InvalidOperationException InvOpEx = ioex;
+			} catch(InvalidOperationException) {
 				DisconnectedDelegate(ref Client);
 				return;
 			}
 			try {
 				Stream.BeginWrite(Bytes, 0, Bytes.Length, new AsyncCallback(ClientSendDataCallback), new ClientSendDataInfo(ref Client, ref DisconnectedDelegate));
-			} catch(System.IO.IOException ioex) {
-				System.IO.IOException IOEx = ioex;
+			} catch(System.IO.IOException) {
 				DisconnectedDelegate(ref Client);
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDispEx = odex;
+			} catch(ObjectDisposedException) {
 				DisconnectedDelegate(ref Client);
 			}
 		}
@@ -51,11 +47,9 @@ namespace GALRARIX.NetworkConnection {
 			try {
 				NetworkStream Stream = Client.GetStream();
 				Stream.EndWrite(AsyncResult);
-			} catch(System.IO.IOException ioex) {
-				System.IO.IOException IOEx = ioex;
+			} catch(System.IO.IOException) {
 				Info.DisconnectedDelegate(ref Client);
-			} catch(InvalidOperationException ioex) {
-				InvalidOperationException InvOpEx = ioex;
+			} catch(InvalidOperationException) {
 				Info.DisconnectedDelegate(ref Client);
 			}
 		}
@@ -67,18 +61,15 @@ namespace GALRARIX.NetworkConnection {
 			NetworkStream Stream;
 			try {
 				Stream = Client.GetStream();
-			} catch(InvalidOperationException ioex) {
-				InvalidOperationException InvOpEx = ioex;
+			} catch(InvalidOperationException) {
 				DisconnectedDelegate(ref Client);
 				return;
 			}
 			try {
 				Stream.BeginRead(Buffer, 0, Buffer.Length, new AsyncCallback(ClientReadCallback), new ClientReadCallbackInfo(ref Client, Buffer, DisconnectedDelegate, DataReceivedDelegate));
-			} catch(System.IO.IOException ioex) {
-				System.IO.IOException IOEx = ioex;
+			} catch(System.IO.IOException) {
 				DisconnectedDelegate(ref Client);
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDispEx = odex;
+			} catch(ObjectDisposedException) {
 				DisconnectedDelegate(ref Client);
 			}
 		}
@@ -90,12 +81,10 @@ namespace GALRARIX.NetworkConnection {
 			try {
 				Stream = Info.Client.GetStream();
 				NumBytes = Stream.EndRead(AsyncResult);
-			} catch(System.IO.IOException ioex) {
-				System.IO.IOException IOEx = ioex;
+			} catch(System.IO.IOException) {
 				Info.DisconnectedDelegate(ref Info.Client);
 				return;
-			} catch(InvalidOperationException ioex) {
-				InvalidOperationException InvOpEx = ioex;
+			} catch(InvalidOperationException) {
 				Info.DisconnectedDelegate(ref Info.Client);
 				return;
 			}
@@ -113,12 +102,10 @@ namespace GALRARIX.NetworkConnection {
 					NumBytes = Stream.Read(Info.Buffer, 0, Info.Buffer.Length);
 					Message = Message + Encoding.ASCII.GetString(Info.Buffer, 0, NumBytes);
 				}
-			} catch(System.IO.IOException ioex) {
-				System.IO.IOException IOEx = ioex;
+			} catch(System.IO.IOException) {
 				Info.DisconnectedDelegate(ref Info.Client);
 				return;
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDispEx = odex;
+			} catch(ObjectDisposedException) {
 				Info.DisconnectedDelegate(ref Info.Client);
 				return;
 			}
@@ -135,13 +122,11 @@ namespace GALRARIX.NetworkConnection {
 		public static void ClientDisconnect(ref TcpClient Client) {
 			try {
 				Client.GetStream().Close();
-			} catch(InvalidOperationException ioex) {
-				InvalidOperationException InvOpEx = ioex;
+			} catch(InvalidOperationException) {
 			}
 			try {
 				Client.Close();
-			} catch(InvalidOperationException ioex) {
-				InvalidOperationException InvOpEx = ioex;
+			} catch(InvalidOperationException) {
 			}
 		}
 

@@ -102,7 +102,6 @@ namespace GALRARIX.NetworkConnection
             catch (SocketException ex)
             {
                 ProjectData.SetProjectError(ex);
-                SocketException SocketError = ex;
                 ProjectData.ClearProjectError();
                 // Null tells the caller the bind failed (for example, port in use); Running stays
                 // false and no accept is started.
@@ -132,7 +131,6 @@ namespace GALRARIX.NetworkConnection
                 catch (SocketException ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    SocketException SocketError = ex;
                     ProjectData.ClearProjectError();
                 }
             }
@@ -189,13 +187,11 @@ namespace GALRARIX.NetworkConnection
             catch (SocketException ex)
             {
                 ProjectData.SetProjectError(ex);
-                SocketException SocketError = ex;
                 ProjectData.ClearProjectError();
             }
             catch (ObjectDisposedException ex)
             {
                 ProjectData.SetProjectError(ex);
-                ObjectDisposedException ObjDisposedError = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -212,7 +208,6 @@ namespace GALRARIX.NetworkConnection
             catch (SocketException ex)
             {
                 ProjectData.SetProjectError(ex);
-                SocketException SocketError = ex;
                 ProjectData.ClearProjectError();
                 // EndAcceptTcpClient fails once the listener is stopped; returning here without
                 // re-queuing the accept is what ends the accept loop.
@@ -221,7 +216,6 @@ namespace GALRARIX.NetworkConnection
             catch (ObjectDisposedException ex)
             {
                 ProjectData.SetProjectError(ex);
-                ObjectDisposedException ObjDisposedError = ex;
                 ProjectData.ClearProjectError();
                 return;
             }
@@ -264,14 +258,13 @@ namespace GALRARIX.NetworkConnection
         {
             lock (m_oClients)
             {
-                int Count = 1;
                 int upperBound = m_oClients.Count;
-                int i = Count;
+                int i = 1;
                 while (i <= upperBound)
                 {
                     // Reference comparison: the same TcpClient instance that AddClient stored must
                     // be passed back, or nothing is removed.
-                    if (m_oClients[i] == (object)OldClient)
+                    if (m_oClients[i] == OldClient)
                     {
                         m_oClients.Remove(i);
                         break;
