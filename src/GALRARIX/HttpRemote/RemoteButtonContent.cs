@@ -47,9 +47,8 @@ namespace GALRARIX.HttpRemote
             {
                 stringCollection.Add("up");
             }
-            StringCollection items = stringCollection;
             string separator = " ";
-            string theString = Common.StringArrayJoin(items, ref separator);
+            string actions = Common.StringArrayJoin(stringCollection, ref separator);
             // Only the confirm text is HTML-encoded. The field name and the button text go into
             // the markup as they are.
             return string.Concat(new string[]
@@ -57,7 +56,7 @@ namespace GALRARIX.HttpRemote
                 "<button data-inline='true' remote-field='",
                 this.m_oRemoteButton.FieldName,
                 "' remote-class='button' remote-action='",
-                theString,
+                actions,
                 "' remote-confirm=\"",
                 HttpUtility.HtmlEncode(this.m_sConfirmText),
                 "\">",

@@ -28,12 +28,10 @@ namespace GALRARIX.HttpRemote
             IEnumerator<IRemoteButton> enumerator = this.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                string value = enumerator.Current.GetHtml();
-                stringCollection.Add(value);
+                stringCollection.Add(enumerator.Current.GetHtml());
             }
-            StringCollection items = stringCollection;
             string separator = "\r\n";
-            return "<div data-role=\"controlgroup\" data-type=\"horizontal\">\r\n" + Common.StringArrayJoin(items, ref separator) + "</div>";
+            return "<div data-role=\"controlgroup\" data-type=\"horizontal\">\r\n" + Common.StringArrayJoin(stringCollection, ref separator) + "</div>";
         }
         public List<RemoteFieldBase> CommandReceivers
         {
@@ -43,9 +41,7 @@ namespace GALRARIX.HttpRemote
                 IEnumerator<IRemoteButton> enumerator = this.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    // The cast to IRemoteContent assumes every IRemoteButton is also
-                    // IRemoteContent. Otherwise it throws.
-                    IRemoteContent item = (IRemoteContent)enumerator.Current;
+                    IRemoteContent item = enumerator.Current;
                     list.AddRange(item.CommandReceivers);
                 }
                 return list;

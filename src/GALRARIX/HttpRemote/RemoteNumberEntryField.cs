@@ -64,18 +64,18 @@ namespace GALRARIX.HttpRemote
         {
             string s;
             s = "";
-            string wsContentStyle = "";
+            string sWidth = "";
             // The key is taken on every render, so rendering twice gives different keys.
             int iInstanceKey = m_oRemoteNumber.NextInstanceKey();
             // Zero or a negative width leaves the input at its default size.
             if (m_lEntryWidth > 0)
             {
-                wsContentStyle = " width: " + Conversions.ToString(m_lEntryWidth) + "px;";
+                sWidth = " width: " + Conversions.ToString(m_lEntryWidth) + "px;";
             }
 
             s = s + "<table cellspacing=\"0\" cellpadding=\"0\" border=\"0\">";
             s = s + "<tr>";
-            s = s + "<td><input style='" + wsContentStyle + "' type='number' remote-field='" + m_oRemoteNumber.FieldName + "' remote-class='number' remote-action='set-entry' remote-instance='" + Conversions.ToString(iInstanceKey) + "'></td>";
+            s = s + "<td><input style='" + sWidth + "' type='number' remote-field='" + m_oRemoteNumber.FieldName + "' remote-class='number' remote-action='set-entry' remote-instance='" + Conversions.ToString(iInstanceKey) + "'></td>";
             s = s + "<td><div data-role=\"controlgroup\" data-type=\"horizontal\">" + "<button data-inline='true' remote-field='" + m_oRemoteNumber.FieldName + "' remote-class='number' remote-action='set-button' remote-instance='" + Conversions.ToString(iInstanceKey) + "'>" + m_sText + "</button>";
             s = s + "</div></td>";
             s = s + "</tr>";

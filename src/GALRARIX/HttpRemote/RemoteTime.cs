@@ -161,8 +161,8 @@ namespace GALRARIX.HttpRemote
         public RemoteTimeEntryField GetRemoteContentEntryField(long WidthMinutes, long WidthSeconds, long PartialSecondsWidth, string PartialSecondsText,
             long PartialSecondsDivisor)
         {
-            RemoteTime oContent = this;
-            return new RemoteTimeEntryField(ref oContent, WidthMinutes, WidthSeconds, PartialSecondsWidth, PartialSecondsText, PartialSecondsDivisor);
+            RemoteTime oRemoteTime = this;
+            return new RemoteTimeEntryField(ref oRemoteTime, WidthMinutes, WidthSeconds, PartialSecondsWidth, PartialSecondsText, PartialSecondsDivisor);
         }
 
 	}

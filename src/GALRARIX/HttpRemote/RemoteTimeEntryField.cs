@@ -75,18 +75,18 @@ namespace GALRARIX.HttpRemote
             sHtml += "   <tr>\r\n";
             string sLabel = "Min";
             string sSubType = "minutes";
-            // Multipliers are TimeSpan ticks per unit of the box: 10*60*1000*1000 = 600,000,000
+            // Multipliers are TimeSpan ticks per unit of the box: TicksPerMinute = 600,000,000
             // ticks is one minute, matching the tick count that RemoteTime.ProcessCommand parses.
-            GetHtmlSingleEntry(iInstanceKey, ref sHtml, ref sLabel, ref sSubType, m_lWidthMinutes, ref NeedSpacer, 10 * 60 * 1000 * 1000);
+            GetHtmlSingleEntry(iInstanceKey, ref sHtml, ref sLabel, ref sSubType, m_lWidthMinutes, ref NeedSpacer, System.TimeSpan.TicksPerMinute);
             sLabel = "Sec";
             sSubType = "seconds";
             // 10,000,000 ticks is one second.
-            GetHtmlSingleEntry(iInstanceKey, ref sHtml, ref sLabel, ref sSubType, m_lWidthSeconds, ref NeedSpacer, 1000 * 1000 * 10);
+            GetHtmlSingleEntry(iInstanceKey, ref sHtml, ref sLabel, ref sSubType, m_lWidthSeconds, ref NeedSpacer, System.TimeSpan.TicksPerSecond);
             if (m_lPartialSecondsDivisor > 0)
             {
                 // Integer division: divisor 10 gives 1,000,000 ticks (a tenth of a second), and
                 // divisor 3 truncates to 3,333,333. With no divisor the multiplier stays 0.
-                lMultiplier = (1000 * 1000 * 10) / m_lPartialSecondsDivisor;
+                lMultiplier = System.TimeSpan.TicksPerSecond / m_lPartialSecondsDivisor;
             }
             sSubType = "partialseconds";
             // The partial-seconds box is still rendered when its width is positive even if the
