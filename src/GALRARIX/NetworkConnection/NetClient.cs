@@ -59,21 +59,21 @@ namespace GALRARIX.NetworkConnection {
 			}
 		}
 
-		private volatile DisonnectedEventHandler DisonnectedEvent;
-		public delegate void DisonnectedEventHandler();
-		public event DisonnectedEventHandler Disonnected {
+		private volatile DisconnectedEventHandler DisconnectedEvent;
+		public delegate void DisconnectedEventHandler();
+		public event DisconnectedEventHandler Disconnected {
 			add {
-				DisonnectedEvent = (DisonnectedEventHandler) Delegate.Combine(DisonnectedEvent, value);
+				DisconnectedEvent = (DisconnectedEventHandler) Delegate.Combine(DisconnectedEvent, value);
 			}
 			remove {
-				DisonnectedEvent = (DisonnectedEventHandler) Delegate.Remove(DisonnectedEvent, value);
+				DisconnectedEvent = (DisconnectedEventHandler) Delegate.Remove(DisconnectedEvent, value);
 			}
 		}
 
 		private void OnDisconnected(object Item) {
-			DisonnectedEventHandler oDisonnectedEvent = DisonnectedEvent;
-			if(oDisonnectedEvent != null) {
-				oDisonnectedEvent();
+			DisconnectedEventHandler oDisconnectedEvent = DisconnectedEvent;
+			if(oDisconnectedEvent != null) {
+				oDisconnectedEvent();
 			}
 		}
 
@@ -117,18 +117,15 @@ namespace GALRARIX.NetworkConnection {
 
 			try {
 				m_oClient.BeginConnect(ServerAddress, ServerPort, new AsyncCallback(ConnectCallback), m_oClient);
-			} catch(SocketException sex) {
-				SocketException SockEx = sex;
+			} catch(SocketException SockEx) {
 				// The client is cleared before the failure is posted, so a ConnectFailed handler
 				// can call Connect again.
 				m_oClient = null;
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), SockEx.Message);
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDisEx = odex;
+			} catch(ObjectDisposedException ObjDisEx) {
 				m_oClient = null;
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), ObjDisEx.Message);
-			} catch(ArgumentOutOfRangeException aoorex) {
-				ArgumentOutOfRangeException AOORex = aoorex;
+			} catch(ArgumentOutOfRangeException AOORex) {
 				m_oClient = null;
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), AOORex.Message);
 			}
@@ -139,7 +136,7 @@ namespace GALRARIX.NetworkConnection {
 				return;
 			}
 			// m_oClient is cleared only after the stream and socket are closed. The pending read
-			// then fails and raises Disonnected through ClientDisconnectedHandler.
+			// then fails and raises Disconnected through ClientDisconnectedHandler.
 			// Closed through a copy: the failing read may clear m_oClient on a socket thread meanwhile.
 			TcpClient OldClient = m_oClient;
 			NetCommon.ClientDisconnect(ref OldClient);
@@ -164,11 +161,9 @@ namespace GALRARIX.NetworkConnection {
 				System.Net.IPEndPoint LocalEP;
 				try {
 					LocalEP = (System.Net.IPEndPoint) m_oClient.Client.LocalEndPoint;
-				} catch(SocketException sex) {
-					SocketException SockEx = sex;
+				} catch(SocketException) {
 					LocalEP = null;
-				} catch(ObjectDisposedException odex) {
-					ObjectDisposedException ObjDisEx = odex;
+				} catch(ObjectDisposedException) {
 					LocalEP = null;
 				}
 				return LocalEP;
@@ -183,11 +178,9 @@ namespace GALRARIX.NetworkConnection {
 				System.Net.IPEndPoint RemoteEP;
 				try {
 					RemoteEP = (System.Net.IPEndPoint) m_oClient.Client.RemoteEndPoint;
-				} catch(SocketException sex) {
-					SocketException SockEx = sex;
+				} catch(SocketException) {
 					RemoteEP = null;
-				} catch(ObjectDisposedException odex) {
-					ObjectDisposedException ObjDisEx = odex;
+				} catch(ObjectDisposedException) {
 					RemoteEP = null;
 				}
 				return RemoteEP;
@@ -199,24 +192,20 @@ namespace GALRARIX.NetworkConnection {
 		/// because Disconnect may already have nulled the field.
 		/// </summary>
 		private void ConnectCallback(IAsyncResult AsyncResult) {
-			byte[] Buffer = new byte[1025];
 			TcpClient Client = (TcpClient) AsyncResult.AsyncState;
 			try {
 				Client.EndConnect(AsyncResult);
-			} catch(NullReferenceException nrex) {
-				NullReferenceException NullRefEx = nrex;
+			} catch(NullReferenceException) {
 				Client.Close();
 				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), "Connection was aborted");
 				return;
-			} catch(SocketException sex) {
-				SocketException SockEx = sex;
+			} catch(SocketException SockEx) {
 				Client.Close();
 				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), SockEx.Message);
 				return;
-			} catch(ObjectDisposedException odex) {
-				ObjectDisposedException ObjDisEx = odex;
+			} catch(ObjectDisposedException ObjDisEx) {
 				Client.Close();
 				Interlocked.CompareExchange(ref m_oClient, null, Client);
 				m_oSyncContext.Post(new SendOrPostCallback(OnConnectFailed), ObjDisEx.Message);
@@ -224,7 +213,7 @@ namespace GALRARIX.NetworkConnection {
 			}
 
 			// Connected is posted before the first read starts, so it is queued ahead of any
-			// DataReceived or Disonnected from this connection.
+			// DataReceived or Disconnected from this connection.
 			m_oSyncContext.Post(new SendOrPostCallback(OnConnected), null);
 
 			NetCommon.ClientDisconnectedDelegate ClientDisconnectedDelegate = new NetCommon.ClientDisconnectedDelegate(ClientDisconnectedHandler);
@@ -234,21 +223,19 @@ namespace GALRARIX.NetworkConnection {
 
 		/// <summary>
 		/// Silently drops the message when there is no client. A write failure is reported later as
-		/// Disonnected, not as an exception.
+		/// Disconnected, not as an exception.
 		/// </summary>
 		public void SendData(ref string Message) {
 			if(m_oClient == null) {
 				return;
 			}
-			ref TcpClient argClient = ref m_oClient;
-			ref string argMessage = ref Message;
 			NetCommon.ClientDisconnectedDelegate DisconnectedDelegate = new NetCommon.ClientDisconnectedDelegate(ClientDisconnectedHandler);
-			NetCommon.ClientSendData(ref argClient, ref argMessage, ref DisconnectedDelegate);
+			NetCommon.ClientSendData(ref m_oClient, ref Message, ref DisconnectedDelegate);
 		}
 
 		/// <summary>
 		/// Can run on a socket thread, and several times for one connection, e.g. after a failed
-		/// send and a failed read; each call posts another Disonnected.
+		/// send and a failed read; each call posts another Disconnected.
 		/// </summary>
 		private void ClientDisconnectedHandler(ref TcpClient Client) {
 			// Only this connection's client is cleared: after Disconnect and Connect the field
