@@ -199,10 +199,10 @@ namespace GALRARIX.Handlers
             }
             // The delegate is copied to a local first, so a handler removed on another thread
             // between the check and the call does not cause a null call.
-            ValueChangingEventHandler User1HandlerValueChanging = this.ValueChanging;
-            if (User1HandlerValueChanging != null)
+            ValueChangingEventHandler ValueChangingHandler = this.ValueChanging;
+            if (ValueChangingHandler != null)
             {
-                User1HandlerValueChanging(this.m_sCurVal, NewValue, ChangingReason, ref Cancel);
+                ValueChangingHandler(this.m_sCurVal, NewValue, ChangingReason, ref Cancel);
             }
             if (Cancel)
             {
@@ -213,10 +213,10 @@ namespace GALRARIX.Handlers
             {
                 this.UpdateDisplay();
             }
-            ValueChangedEventHandler User1HandlerValueChanged = this.ValueChanged;
-            if (User1HandlerValueChanged != null)
+            ValueChangedEventHandler ValueChangedHandler = this.ValueChanged;
+            if (ValueChangedHandler != null)
             {
-                User1HandlerValueChanged(NewValue, ChangedReason);
+                ValueChangedHandler(NewValue, ChangedReason);
             }
         }
 

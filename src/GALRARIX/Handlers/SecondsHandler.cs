@@ -214,10 +214,10 @@ namespace GALRARIX.Handlers
             {
                 return false;
             }
-            TimeClearingEventHandler User1HandlerTimeClearing = this.TimeClearing;
-            if (User1HandlerTimeClearing != null)
+            TimeClearingEventHandler TimeClearingHandler = this.TimeClearing;
+            if (TimeClearingHandler != null)
             {
-                User1HandlerTimeClearing(this.AdjustTime(this.m_oTimeKeeper.ClockTime), ClearingReason, ref Cancel);
+                TimeClearingHandler(this.AdjustTime(this.m_oTimeKeeper.ClockTime), ClearingReason, ref Cancel);
             }
             if (Cancel)
             {
@@ -226,15 +226,15 @@ namespace GALRARIX.Handlers
             this.m_TimeEmpty = true;
             this.m_oTimeKeeper.Running = false;
             this.UpdateValue(TimeSpan.Zero);
-            RunningChangedEventHandler User1HandlerRunningChanged = this.RunningChanged;
-            if (User1HandlerRunningChanged != null)
+            RunningChangedEventHandler RunningChangedHandler = this.RunningChanged;
+            if (RunningChangedHandler != null)
             {
-                User1HandlerRunningChanged(false);
+                RunningChangedHandler(false);
             }
-            TimeClearedEventHandler User1HandlerTimeCleared = this.TimeCleared;
-            if (User1HandlerTimeCleared != null)
+            TimeClearedEventHandler TimeClearedHandler = this.TimeCleared;
+            if (TimeClearedHandler != null)
             {
-                User1HandlerTimeCleared(ClearedReason);
+                TimeClearedHandler(ClearedReason);
             }
             return true;
         }
@@ -316,10 +316,10 @@ namespace GALRARIX.Handlers
                     return;
                 }
                 this.m_oTimeKeeper.Running = value;
-                RunningChangedEventHandler User1HandlerRunningChanged = this.RunningChanged;
-                if (User1HandlerRunningChanged != null)
+                RunningChangedEventHandler RunningChangedHandler = this.RunningChanged;
+                if (RunningChangedHandler != null)
                 {
-                    User1HandlerRunningChanged(value);
+                    RunningChangedHandler(value);
                 }
             }
         }
@@ -411,10 +411,10 @@ namespace GALRARIX.Handlers
             TimeSpan TheTime = this.AdjustTime(this.m_oTimeKeeper.ClockTime);
             this.UpdateValue(TheTime);
 
-            TimeTickedEventHandler User1HandlerTimeTicked = this.TimeTicked;
-            if (User1HandlerTimeTicked != null)
+            TimeTickedEventHandler TimeTickedHandler = this.TimeTicked;
+            if (TimeTickedHandler != null)
             {
-                User1HandlerTimeTicked(TheTime);
+                TimeTickedHandler(TheTime);
             }
 
             return TheTime;
@@ -450,10 +450,10 @@ namespace GALRARIX.Handlers
             {
                 return;
             }
-            TimeChangingEventHandler User1HandlerTimeChanging = this.TimeChanging;
-            if (User1HandlerTimeChanging != null)
+            TimeChangingEventHandler TimeChangingHandler = this.TimeChanging;
+            if (TimeChangingHandler != null)
             {
-                User1HandlerTimeChanging(this.m_oTimeKeeper.ClockTime, NewTime, ChangingReason, ref Cancel);
+                TimeChangingHandler(this.m_oTimeKeeper.ClockTime, NewTime, ChangingReason, ref Cancel);
             }
             if (Cancel)
             {
@@ -464,15 +464,15 @@ namespace GALRARIX.Handlers
             this.m_oTimeKeeper.ClockTime = NewTime;
             this.m_TimeEmpty = false;
             this.UpdateValue(NewTime);
-            RunningChangedEventHandler User1HandlerRunningChanged = this.RunningChanged;
-            if (User1HandlerRunningChanged != null)
+            RunningChangedEventHandler RunningChangedHandler = this.RunningChanged;
+            if (RunningChangedHandler != null)
             {
-                User1HandlerRunningChanged(this.m_oTimeKeeper.Running);
+                RunningChangedHandler(this.m_oTimeKeeper.Running);
             }
-            TimeChangedEventHandler User1HandlerTimeChanged = this.TimeChanged;
-            if (User1HandlerTimeChanged != null)
+            TimeChangedEventHandler TimeChangedHandler = this.TimeChanged;
+            if (TimeChangedHandler != null)
             {
-                User1HandlerTimeChanged(NewTime, ChangedReason);
+                TimeChangedHandler(NewTime, ChangedReason);
             }
         }
 

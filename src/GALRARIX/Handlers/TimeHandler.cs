@@ -134,10 +134,10 @@ namespace GALRARIX.Handlers
                 {
                     return;
                 }
-                RunningChangingEventHandler User1HandlerRunningChanging = this.RunningChanging;
-                if (User1HandlerRunningChanging != null)
+                RunningChangingEventHandler RunningChangingHandler = this.RunningChanging;
+                if (RunningChangingHandler != null)
                 {
-                    User1HandlerRunningChanging(value);
+                    RunningChangingHandler(value);
                 }
                 m_oTimeKeeper.Running = value;
             }
@@ -188,10 +188,10 @@ namespace GALRARIX.Handlers
             m_oTimeKeeper.ClockTime = NewTime;
             m_TimeEmpty = false;
             this.UpdateValue(NewTime);
-            TimeChangedEventHandler User1HandlerTimeChanged = this.TimeChanged;
-            if (User1HandlerTimeChanged != null)
+            TimeChangedEventHandler TimeChangedHandler = this.TimeChanged;
+            if (TimeChangedHandler != null)
             {
-                User1HandlerTimeChanged(NewTime, Reason);
+                TimeChangedHandler(NewTime, Reason);
             }
         }
 
@@ -209,10 +209,10 @@ namespace GALRARIX.Handlers
             m_TimeEmpty = true;
             m_oTimeKeeper.ClockTime = TimeSpan.Zero;
             this.UpdateValue(TimeSpan.Zero);
-            TimeClearedEventHandler User1HandlerTimeCleared = this.TimeCleared;
-            if (User1HandlerTimeCleared != null)
+            TimeClearedEventHandler TimeClearedHandler = this.TimeCleared;
+            if (TimeClearedHandler != null)
             {
-                User1HandlerTimeCleared(Reason);
+                TimeClearedHandler(Reason);
             }
         }
 
