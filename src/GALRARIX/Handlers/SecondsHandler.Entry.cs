@@ -18,14 +18,14 @@ namespace GALRARIX.Handlers
             {
                 return "";
             }
-            return Conversions.ToString(this.TTLEDTTRoundTime(TheTime, 10000000L, m_oTimeKeeper.Direction));
+            return Conversions.ToString(this.RoundTime(TheTime, TimeSpan.TicksPerSecond, m_oTimeKeeper.Direction));
         }
 
         /// <summary>
         /// The time in whole steps of StepTicks. Counting down rounds up, so a step is shown until
         /// it has fully run out (9.95 s shows 10 until 9.0 s is reached); counting up rounds down.
         /// </summary>
-        private long TTLEDTTRoundTime(TimeSpan TheTime, long StepTicks, TimeKeeper.CountDirectionEnum Direction)
+        private long RoundTime(TimeSpan TheTime, long StepTicks, TimeKeeper.CountDirectionEnum Direction)
         {
             if (Direction == TimeKeeper.CountDirectionEnum.Down)
             {

@@ -293,12 +293,12 @@ namespace GALRARIX.Handlers
                 {
                     return;
                 }
-                bool Temp_Running = this.m_oTimeKeeper.Running;
+                bool bWasRunning = this.m_oTimeKeeper.Running;
                 this.m_oTimeKeeper.Running = false;
                 this.m_oTimeKeeper.ClockTime = this.AdjustTime(this.m_oTimeKeeper.ClockTime);
                 this.m_oTimeKeeper.Direction = value;
                 this.m_oTimeKeeper.ClockTime = this.AdjustTime(this.m_oTimeKeeper.ClockTime);
-                this.m_oTimeKeeper.Running = Temp_Running;
+                this.m_oTimeKeeper.Running = bWasRunning;
             }
         }
 
@@ -499,44 +499,44 @@ namespace GALRARIX.Handlers
 
         private string TimeToLEDTimeText(TimeSpan TheTime)
 		{
-			string Temp_Return = "";
+			string sReturn = "";
 			if (this.m_TimeEmpty)
 			{
 				return "";
 			}
-			TimeKeeper.CountDirectionEnum Temp_Direction = m_oTimeKeeper.Direction;
+			TimeKeeper.CountDirectionEnum lDirection = m_oTimeKeeper.Direction;
 			// For example, 2 decimals gives a precision of 100. Each display step is then
 			// 10000000/100 = 100000 ticks, which is 0.01 s.
-			long Temp_DecimalPrecision = checked((long)Math.Round(Math.Pow(10d, (double) m_lDecimalsUnderTime)));
-			if (this.TTLEDTTShowDecimals(Temp_Direction, TheTime, Temp_DecimalPrecision))
+			long lDecimalPrecision = checked((long)Math.Round(Math.Pow(10d, m_lDecimalsUnderTime)));
+			if (this.ShowDecimals(lDirection, TheTime, lDecimalPrecision))
 			{
-				long Temp_Time = this.TTLEDTTRoundTime(TheTime, 10000000L / Temp_DecimalPrecision, Temp_Direction);
-				Temp_Return = Temp_Return + Conversions.ToString(Temp_Time / Temp_DecimalPrecision);
-				Temp_Return = Temp_Return + ".";
-				string Temp_Decimal = Conversions.ToString(Temp_Time % Temp_DecimalPrecision);
+				long lTime = this.RoundTime(TheTime, TimeSpan.TicksPerSecond / lDecimalPrecision, lDirection);
+				sReturn = sReturn + Conversions.ToString(lTime / lDecimalPrecision);
+				sReturn = sReturn + ".";
+				string sDecimal = Conversions.ToString(lTime % lDecimalPrecision);
 				// The decimals are zero-padded on the left to the chosen count, then padded on the
 				// right with spaces to DigitsRight to keep the width steady. For example, 5.07 s
 				// becomes "5.07".
-				Temp_Return = Temp_Return + Temp_Decimal.PadLeft((int) this.m_lDecimalsUnderTime, '0').PadRight((int) this.m_lDigitsRight, ' ');
+				sReturn = sReturn + sDecimal.PadLeft((int) this.m_lDecimalsUnderTime, '0').PadRight((int) this.m_lDigitsRight, ' ');
 			}
 			else
 			{
-				long Temp_Time = this.TTLEDTTRoundTime(TheTime, 10000000L, Temp_Direction);
-				string Temp_Text = Conversions.ToString(Temp_Time);
-				if (Temp_Text.Length > m_lDigitsRight)
+				long lTime = this.RoundTime(TheTime, TimeSpan.TicksPerSecond, lDirection);
+				string sText = Conversions.ToString(lTime);
+				if (sText.Length > m_lDigitsRight)
 				{
 					// For example, 123 with DigitsRight 1 is rendered as "12 3".
-					Temp_Return = Temp_Return + Strings.Left(Temp_Text, (int) (Temp_Text.Length - m_lDigitsRight)) + " " + Strings.Right(Temp_Text, (int) m_lDigitsRight);
+					sReturn = sReturn + Strings.Left(sText, (int) (sText.Length - m_lDigitsRight)) + " " + Strings.Right(sText, (int) m_lDigitsRight);
 				}
 				else
 				{
-					Temp_Return = Temp_Return + Temp_Text;
+					sReturn = sReturn + sText;
 				}
 			}
-			return Temp_Return;
+			return sReturn;
 		}
 
-		private bool TTLEDTTShowDecimals(TimeKeeper.CountDirectionEnum Direction, TimeSpan DisplayTime, long DecimalPrecision)
+		private bool ShowDecimals(TimeKeeper.CountDirectionEnum Direction, TimeSpan DisplayTime, long DecimalPrecision)
 		{
 			if (m_lDecimalsUnderTime < 1L)
 			{
@@ -547,7 +547,7 @@ namespace GALRARIX.Handlers
 				// When counting down, decimals appear one display step below the threshold. For
 				// example, with a 10 s threshold and 1 decimal, they start at 9.9 s, so the
 				// reading never shows "10.0".
-				return DisplayTime.Ticks <= checked(this.m_oBelowTimeShowDecimals.Ticks - 10000000L / DecimalPrecision);
+				return DisplayTime.Ticks <= checked(this.m_oBelowTimeShowDecimals.Ticks - TimeSpan.TicksPerSecond / DecimalPrecision);
 			}
 			return DisplayTime < m_oBelowTimeShowDecimals;
 		}

@@ -234,7 +234,7 @@ namespace GALRARIX.Handlers
             {
                 return "";
             }
-            long lSeconds = checked(TheTime.Ticks + 9999999L) / 10000000L;
+            long lSeconds = checked(TheTime.Ticks + 9999999L) / TimeSpan.TicksPerSecond;
             return Conversions.ToString(lSeconds / 60L) + ":" + Conversions.ToString(lSeconds % 60L).PadLeft((int)m_lDigitsRight, '0');
         }
 
@@ -297,7 +297,7 @@ namespace GALRARIX.Handlers
             {
                 return false;
             }
-            long lDivisor = checked((long)Math.Round(Math.Pow(10d, (double)m_lDigitsRight)));
+            long lDivisor = checked((long)Math.Round(Math.Pow(10d, m_lDigitsRight)));
             NewTime = TimeSpan.FromSeconds(lTyped / lDivisor * 60L + lTyped % lDivisor);
             return NewTime <= m_oMaxTime;
         }
