@@ -233,7 +233,7 @@ namespace GALRARIX.Handlers
 		private System.Windows.Forms.Keys m_lStartStopPenaltyKey;
 		
 		private bool m_AllRunning;
-		private TimeSpan m_lMaxPenaltyTime;
+		private TimeSpan m_oMaxPenaltyTime;
 		private bool m_AutoStartRunningTimesWhenRunning;
 		/// <summary>
 		/// Positions UpdateDisplay is currently starting.
@@ -562,7 +562,7 @@ private enum EditingState
 		public TeamPenaltiesHandler(long RunningTimes, TimeSpan MaxPenaltyTime)
 	{
 		this.m_lRunningTimes = RunningTimes;
-		this.m_lMaxPenaltyTime = MaxPenaltyTime;
+		this.m_oMaxPenaltyTime = MaxPenaltyTime;
 	}
 		
 		public void SetListAndButtons(ref DataGridView TheList, ref Button AddButton, ref Button EditButton, ref Button DeleteButton)
@@ -598,9 +598,8 @@ private enum EditingState
 		public void SetAllRunning(bool NewRunning)
 		{
 			{
-				var withBlock = this.m_oPenaltyHandlers;
 				long k = 0L;
-				foreach (PenaltyHandler oHandler in withBlock)
+				foreach (PenaltyHandler oHandler in this.m_oPenaltyHandlers)
 				{
 					oHandler.PenaltyTime.Running = NewRunning;
 					k = checked(k + 1L);
@@ -621,8 +620,7 @@ private enum EditingState
 				// the minimum appends an empty entry, so the list ends as m_lMinimumHandlers empty
 				// slots, not as an empty list. The shifted refresh then re-links the displays by
 				// position.
-				var withBlock = this.m_oPenaltyHandlers;
-				int k = withBlock.Count;
+				int k = this.m_oPenaltyHandlers.Count;
 				while (k >= 1)
 				{
 					this.RemovePenaltyHandler(k);
@@ -642,8 +640,8 @@ private enum EditingState
 					return System.TimeSpan.Zero;
 				}
 				{
-					var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-					return withBlock.PenaltyTime.Time;
+					var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+					return oHandler.PenaltyTime.Time;
 				}
 			}
 			set
@@ -653,8 +651,8 @@ private enum EditingState
 					return;
 				}
 				{
-					var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-					withBlock.PenaltyTime.Time = value;
+					var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+					oHandler.PenaltyTime.Time = value;
 				}
 				this.UpdateDisplay(false);
 			}
@@ -667,8 +665,8 @@ private enum EditingState
                 return true;
             }
             {
-                var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-                return withBlock.PenaltyTime.TimeEmpty;
+                var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+                return oHandler.PenaltyTime.TimeEmpty;
             }
         }
 		
@@ -679,8 +677,8 @@ private enum EditingState
 				return false;
 			}
 			{
-				var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-				return withBlock.PenaltyTime.Running;
+				var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+				return oHandler.PenaltyTime.Running;
 			}
 		}
 
@@ -691,8 +689,8 @@ private enum EditingState
                 return;
             }
             {
-                var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-                withBlock.PenaltyTime.Running = value;
+                var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+                oHandler.PenaltyTime.Running = value;
             }
         }
 
@@ -703,8 +701,8 @@ private enum EditingState
                 return;
             }
             {
-                var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-                withBlock.PenaltyTime.ClearTime();
+                var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+                oHandler.PenaltyTime.ClearTime();
             }
         }
 		
@@ -743,8 +741,7 @@ private enum EditingState
 			{
 				long lReturn = 0L;
 				{
-					var withBlock = this.m_oPenaltyHandlers;
-					foreach (PenaltyHandler oHandler in withBlock)
+					foreach (PenaltyHandler oHandler in this.m_oPenaltyHandlers)
 					{
 						if ((!oHandler.Empty))
 						{
@@ -810,8 +807,7 @@ private enum EditingState
 			if ((IndexPosition > this.m_oPenaltyHandlers.Count))
 			{
 				int iIndex;
-				int loopTo = IndexPosition;
-				for (iIndex = checked(this.m_oPenaltyHandlers.Count + 1); iIndex <= loopTo; iIndex = checked(iIndex + 1))
+				for (iIndex = checked(this.m_oPenaltyHandlers.Count + 1); iIndex <= IndexPosition; iIndex = checked(iIndex + 1))
 				{
 					PenaltyHandler oHandler = this.GetEmptyPenaltyHandler();
 					int iNewIndex = 0;
@@ -819,8 +815,8 @@ private enum EditingState
 				}
 			}
 			{
-				var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[IndexPosition];
-				withBlock.AttachToIndex(ref oIndex);
+				var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[IndexPosition];
+				oHandler.AttachToIndex(ref oIndex);
 			}
 			// Raising the minimum makes RemovePenaltyHandler refill the list to this length, so
 			// every position that has displays keeps an entry, empty or not.
@@ -847,9 +843,9 @@ private enum EditingState
 			}
 			PenaltyDisplay oPenaltyDisplay = new PenaltyDisplay(ref PlayerNumber, ref PenaltyTime);
 			{
-				var withBlock = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
-				withBlock.AttachToDisplay(ref oPenaltyDisplay);
-				withBlock.AttachedIndex.AddDisplay(ref oPenaltyDisplay);
+				var oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[PenaltyIndex];
+				oHandler.AttachToDisplay(ref oPenaltyDisplay);
+				oHandler.AttachedIndex.AddDisplay(ref oPenaltyDisplay);
 			}
 
             if( PlayerNumber != null )
@@ -961,8 +957,7 @@ private enum EditingState
 					// start without advancing, because the filled entry now sits there. Example:
 					// [A, empty, empty, B] deletes 3 then 2, giving [A, B], and resumes at 2 with
 					// B. Empty entries at the tail are never deleted here.
-					int loopTo = checked(lIndex - 1);
-					int lDeleteIndex = loopTo;
+					int lDeleteIndex = checked(lIndex - 1);
 					for (; lDeleteIndex >= lEmptyStartIndex; lDeleteIndex += -1)
 					{
 						this.RemovePenaltyHandler(lDeleteIndex);
@@ -987,13 +982,13 @@ private enum EditingState
 				}
 
 
-                TimeSpan upd = oHandler.PenaltyTime.UpdateDisplay();
+                TimeSpan oDisplayedTime = oHandler.PenaltyTime.UpdateDisplay();
 
 				
 				// A finished penalty is removed at lIndex and lIndex is not advanced, because the
 				// next entry has moved into this position and still needs its own pass. Each
 				// removal frees one running slot for an entry further down.
-				if (!oHandler.PenaltyTime.TimeEmpty && System.TimeSpan.Zero == upd) //Did our time just finish?
+				if (!oHandler.PenaltyTime.TimeEmpty && System.TimeSpan.Zero == oDisplayedTime) //Did our time just finish?
 				{
 					//Time just finished! Remove this penalty and set shifted to true
 					RemovePenaltyHandler(lIndex);
@@ -1006,7 +1001,7 @@ private enum EditingState
 					// setter, which unhooks SelectionChanged before hooking it again, so the
 					// handler stays attached only once.
 					DataGridView oList = this.m_oList;
-					oHandler.UpdateList(ref oList, upd, false);
+					oHandler.UpdateList(ref oList, oDisplayedTime, false);
 					this.m_oList = oList;
 					//Check to see if we need to start a running-time that is otherwise not running
 					if ((this.m_AllRunning))
@@ -1035,7 +1030,7 @@ private enum EditingState
 		
 		public void AddPenalty(string PlayerNumber, TimeSpan PenaltyTime)
 	{
-		PenaltyHandler oHandler = new PenaltyHandler(PlayerNumber, ref PenaltyTime, false, this.m_lClearKey, this.m_lMaxPenaltyTime);
+		PenaltyHandler oHandler = new PenaltyHandler(PlayerNumber, ref PenaltyTime, false, this.m_lClearKey, this.m_oMaxPenaltyTime);
 		int iIndex = 0;
 		AddPenaltyHandler(ref oHandler, ref iIndex);
 		this.UpdateDisplay(false);
@@ -1120,9 +1115,8 @@ private enum EditingState
 		/// </summary>
 		private void PenaltyHandler_RunningChanging(PenaltyHandler sender, bool NewRunning)
 		{
-			int count = this.m_oPenaltyHandlers.Count;
 			int i;
-			int loopTo = count;
+			int loopTo = this.m_oPenaltyHandlers.Count;
 			for (i = 1; i <= loopTo; i = checked(i + 1))
 			{
 				if ((this.m_oPenaltyHandlers[i] == sender))
@@ -1140,8 +1134,7 @@ private enum EditingState
 		{
 			string PlayerNumber = "";
 			TimeSpan PenaltyTime = System.TimeSpan.Zero;
-			PenaltyHandler oHandler = new PenaltyHandler(PlayerNumber, ref PenaltyTime, true, this.m_lClearKey, this.m_lMaxPenaltyTime);
-			return oHandler;
+			return new PenaltyHandler(PlayerNumber, ref PenaltyTime, true, this.m_lClearKey, this.m_oMaxPenaltyTime);
 		}
 		
 		private void m_oAddButton_Click(object sender, EventArgs e)
@@ -1198,9 +1191,8 @@ private enum EditingState
 			}
 			foreach (DataGridViewRow oRow in this.m_oList.SelectedRows)
 			{
-				int count = this.m_oPenaltyHandlers.Count;
 				int i;
-				int loopTo = count;
+				int loopTo = this.m_oPenaltyHandlers.Count;
 				for (i = 1; i <= loopTo; i = checked(i + 1))
 				{
 					PenaltyHandler oHandler = (PenaltyHandler)this.m_oPenaltyHandlers[i];
@@ -1227,10 +1219,9 @@ private enum EditingState
 						{
 							PlayerNumber = this.m_oEditPlayerNumber.Text;
 						}
-						var withBlock = this.m_oEditPenaltyTime;
-                        TimeSpan PenaltyTime = withBlock.Time;
-                        PenaltyHandler oHandler = new PenaltyHandler(PlayerNumber, ref PenaltyTime, false, this.m_lClearKey, this.m_lMaxPenaltyTime);
-                        withBlock.Time = PenaltyTime;
+                        TimeSpan PenaltyTime = this.m_oEditPenaltyTime.Time;
+                        PenaltyHandler oHandler = new PenaltyHandler(PlayerNumber, ref PenaltyTime, false, this.m_lClearKey, this.m_oMaxPenaltyTime);
+                        this.m_oEditPenaltyTime.Time = PenaltyTime;
                         int iIndex = 0;
                         // The new entry is appended after any empty padding. The refresh that
                         // follows removes the empty run before it, so the penalty moves up to the
