@@ -501,11 +501,11 @@ namespace GALRARIX.LED
             {
                 if (IsOn)
                 {
-                    const int ORIENT_LEFT = 5;
+                    const int MIDDLE_ROW = 5;
                     int I;
                     // This loop sets only the vertical segments, 2, 3, 5 and 6. Cases 4 and 7 do
                     // nothing here; the loop below handles them.
-                    for (I = 1; I <= ORIENT_LEFT; I = checked(I + 1))
+                    for (I = 1; I <= MIDDLE_ROW; I = checked(I + 1))
                     {
                         switch (Segment)
                         {
@@ -522,11 +522,11 @@ namespace GALRARIX.LED
                                 break;
                             case 5:
                                 // S5 = Low-left
-                                CircleArray[1, checked(ORIENT_LEFT - 1 + I)] = true;
+                                CircleArray[1, checked(MIDDLE_ROW - 1 + I)] = true;
                                 break;
                             case 6:
                                 // S6 = Low-right
-                                CircleArray[5, checked(ORIENT_LEFT - 1 + I)] = true;
+                                CircleArray[5, checked(MIDDLE_ROW - 1 + I)] = true;
                                 break;
                             case 7:
                                 // S7 = Down
@@ -550,7 +550,7 @@ namespace GALRARIX.LED
                                 break;
                             case 4:
                                 // S4 = Middle
-                                CircleArray[I, ORIENT_LEFT] = true;
+                                CircleArray[I, MIDDLE_ROW] = true;
                                 break;
                             case 5:
                                 // S5 = Low-left
