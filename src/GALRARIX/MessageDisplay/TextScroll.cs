@@ -30,14 +30,13 @@ namespace GALRARIX.MessageDisplay
             /// </summary>
             public MessageInfo Clone()
             {
-                MessageInfo New = new MessageInfo()
+                return new MessageInfo()
                 {
                     MessageText = this.MessageText,
                     ForeColor = this.ForeColor,
                     DisplayBounds = this.DisplayBounds,
                     DrawnHeight = this.DrawnHeight
                 };
-                return New;
             }
         }
 
@@ -183,9 +182,8 @@ namespace GALRARIX.MessageDisplay
 
         public void ScrollOnce(ref string Text, ref Color ForeColor)
         {
-            var NewMessage = new MessageInfo() { MessageText = Text, ForeColor = ForeColor };
             // The message waits here until the trailing edge leaves room for it on a later tick.
-            m_oMessagesPending.Add(NewMessage);
+            m_oMessagesPending.Add(new MessageInfo() { MessageText = Text, ForeColor = ForeColor });
         }
 
         /// <summary>
@@ -193,8 +191,7 @@ namespace GALRARIX.MessageDisplay
         /// </summary>
         public void ScrollRepeatSet(ref string Text, ref Color ForeColor)
         {
-            var NewMessage = new MessageInfo() { MessageText = Text, ForeColor = ForeColor };
-            m_oMessageRepeat = NewMessage;
+            m_oMessageRepeat = new MessageInfo() { MessageText = Text, ForeColor = ForeColor };
         }
 
         public void ScrollRepeatClear()
@@ -204,10 +201,9 @@ namespace GALRARIX.MessageDisplay
 
         public void ClearMessagesVisible()
         {
-            int tmpLoopTo = m_oMessagesVisible.Count;
             // Removal runs from the last index down so the 1-based indices still to be removed do
             // not shift.
-            for (int i = tmpLoopTo; i >= 1; i -= 1)
+            for (int i = m_oMessagesVisible.Count; i >= 1; i -= 1)
                 RemoveVisibleMessage(i);
             this.Invalidate();
         }
@@ -296,9 +292,9 @@ namespace GALRARIX.MessageDisplay
             {
                 // scroll is done
                 // if ref'd by master control, send msg that qualifies the individual owner of this
-                var socopy = ScrollComplete;
-                if (socopy != null)
-                    socopy(this);
+                var ScrollCompleteHandler = ScrollComplete;
+                if (ScrollCompleteHandler != null)
+                    ScrollCompleteHandler(this);
             }
         }
 
@@ -308,13 +304,13 @@ namespace GALRARIX.MessageDisplay
             {
                 case ScrollDirectionEnum.Left:
                     {
-                        CurrentMessage.DisplayBounds.X = (int)((long)CurrentMessage.DisplayBounds.X + -m_lSpeedDistance);
+                        CurrentMessage.DisplayBounds.X = (int)(CurrentMessage.DisplayBounds.X + -m_lSpeedDistance);
                         break;
                     }
 
                 case ScrollDirectionEnum.Right:
                     {
-                        CurrentMessage.DisplayBounds.X = (int)((long)CurrentMessage.DisplayBounds.X + m_lSpeedDistance);
+                        CurrentMessage.DisplayBounds.X = (int)(CurrentMessage.DisplayBounds.X + m_lSpeedDistance);
                         break;
                     }
             }
@@ -349,20 +345,20 @@ namespace GALRARIX.MessageDisplay
                     {
                         // Returns whichever is further from the start side: the message's trailing
                         // edge or the current edge.
-                        long Local = CurrentMessage.DisplayBounds.Right;
-                        if (Local > CurEdge)
+                        long MessageRight = CurrentMessage.DisplayBounds.Right;
+                        if (MessageRight > CurEdge)
                         {
-                            return Local;
+                            return MessageRight;
                         }
                         break;
                     }
 
                 case ScrollDirectionEnum.Right:
                     {
-                        long Local1 = CurrentMessage.DisplayBounds.Left;
-                        if (Local1 < CurEdge)
+                        long MessageLeft = CurrentMessage.DisplayBounds.Left;
+                        if (MessageLeft < CurEdge)
                         {
-                            return Local1;
+                            return MessageLeft;
                         }
                         break;
                     }
@@ -454,12 +450,12 @@ namespace GALRARIX.MessageDisplay
             // Positions are scaled by the ratio of the new font height to the height at the last
             // measure. X 100 drawn at 13 becomes 200 at 26. A new message has DrawnHeight 0, so it
             // is only recorded.
-            float Factor = this.Font.Height;
+            float FontHeight = this.Font.Height;
             if (CurrentMessage.DrawnHeight != 0)
             {
-                CurrentMessage.DisplayBounds.X = (int)System.Math.Round((double)(CurrentMessage.DisplayBounds.X * (Factor / (float)CurrentMessage.DrawnHeight)));
+                CurrentMessage.DisplayBounds.X = (int)System.Math.Round(CurrentMessage.DisplayBounds.X * (FontHeight / CurrentMessage.DrawnHeight));
             }
-            CurrentMessage.DrawnHeight = Factor;
+            CurrentMessage.DrawnHeight = FontHeight;
         }
 
         private void UpdateMessageDisplaySize(ref MessageInfo CurrentMessage)
@@ -471,7 +467,7 @@ namespace GALRARIX.MessageDisplay
             SizeF Measure = grfx.MeasureString(CurrentMessage.MessageText, this.Font);
             grfx.Dispose();
             oBitmap.Dispose();
-            CurrentMessage.DisplayBounds.Size = new Size((int)System.Math.Round((double)Measure.Width), (int)System.Math.Round((double)Measure.Height));
+            CurrentMessage.DisplayBounds.Size = new Size((int)System.Math.Round(Measure.Width), (int)System.Math.Round(Measure.Height));
             this.UpdateMessageForFontSizeChange(ref CurrentMessage);
         }
 
@@ -499,10 +495,10 @@ namespace GALRARIX.MessageDisplay
                     {
                         // Mirror of the left case: the message's right edge is put at
                         // min(SpeedDistance, CurEdge), and X is that edge minus its width.
-                        long NewEdge1 = m_lSpeedDistance;
-                        if (NewEdge1 < CurEdge)
+                        long NewEdge = m_lSpeedDistance;
+                        if (NewEdge < CurEdge)
                         {
-                            CurEdge = NewEdge1;
+                            CurEdge = NewEdge;
                         }
                         CurrentMessage.DisplayBounds.X = (int)(CurEdge - CurrentMessage.DisplayBounds.Width);
                         break;
@@ -535,26 +531,25 @@ namespace GALRARIX.MessageDisplay
         private void UpdateExampleLabel()
         {
             this.SuspendLayout();
-            var A = lblExample;
+            var ExampleLabel = lblExample;
 
             // The example label is shown only in the designer, so the control is visible there
             // with no messages.
             if (this.DesignMode)
             {
-                A.ForeColor = this.ForeColor;
+                ExampleLabel.ForeColor = this.ForeColor;
                 {
-                    var withBlock = this;
-                    Control argTheControl = lblExample;
-                    ContainerControl argTheContainer = this;
-                    withBlock.CenterVertically(ref argTheControl, ref argTheContainer);
+                    Control ExampleControl = lblExample;
+                    ContainerControl Container = this;
+                    this.CenterVertically(ref ExampleControl, ref Container);
                     // The control was passed by ref, so it is written back to the property.
-                    lblExample = (Label)argTheControl;
+                    lblExample = (Label)ExampleControl;
                 }
-                A.Visible = true;
+                ExampleLabel.Visible = true;
             }
             else
             {
-                A.Visible = false;
+                ExampleLabel.Visible = false;
             }
 
             this.ResumeLayout(false);
@@ -562,8 +557,7 @@ namespace GALRARIX.MessageDisplay
 
         private void CenterVertically(ref Control TheControl, ref ContainerControl TheContainer)
         {
-            var c = TheControl;
-            c.Top = (int)System.Math.Round((TheContainer.Height - c.Height) / 2.0d);
+            TheControl.Top = (int)System.Math.Round((TheContainer.Height - TheControl.Height) / 2.0d);
         }
 
         private void CenterVerticallyBounds(ref Rectangle Bounds, ref ContainerControl TheContainer)
