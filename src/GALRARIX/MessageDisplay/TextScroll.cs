@@ -435,14 +435,14 @@ namespace GALRARIX.MessageDisplay
 
         private Label GetLabel(ref MessageInfo CurrentMessage)
         {
-            var Place = new Label();
-            Place.ForeColor = CurrentMessage.ForeColor;
-            Place.BackColor = System.Drawing.Color.Transparent;
-            Place.Text = CurrentMessage.MessageText;
-            Place.AutoSize = true;
-            Place.UseMnemonic = false;
+            var NewLabel = new Label();
+            NewLabel.ForeColor = CurrentMessage.ForeColor;
+            NewLabel.BackColor = System.Drawing.Color.Transparent;
+            NewLabel.Text = CurrentMessage.MessageText;
+            NewLabel.AutoSize = true;
+            NewLabel.UseMnemonic = false;
 
-            return Place;
+            return NewLabel;
         }
 
         private void UpdateMessageForFontSizeChange(ref MessageInfo CurrentMessage)
