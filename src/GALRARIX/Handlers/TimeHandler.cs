@@ -134,10 +134,10 @@ namespace GALRARIX.Handlers
                 {
                     return;
                 }
-                RunningChangingEventHandler User1HandlerRunningChanging = this.RunningChanging;
-                if (User1HandlerRunningChanging != null)
+                RunningChangingEventHandler RunningChangingHandler = this.RunningChanging;
+                if (RunningChangingHandler != null)
                 {
-                    User1HandlerRunningChanging(value);
+                    RunningChangingHandler(value);
                 }
                 m_oTimeKeeper.Running = value;
             }
@@ -188,10 +188,10 @@ namespace GALRARIX.Handlers
             m_oTimeKeeper.ClockTime = NewTime;
             m_TimeEmpty = false;
             this.UpdateValue(NewTime);
-            TimeChangedEventHandler User1HandlerTimeChanged = this.TimeChanged;
-            if (User1HandlerTimeChanged != null)
+            TimeChangedEventHandler TimeChangedHandler = this.TimeChanged;
+            if (TimeChangedHandler != null)
             {
-                User1HandlerTimeChanged(NewTime, Reason);
+                TimeChangedHandler(NewTime, Reason);
             }
         }
 
@@ -209,10 +209,10 @@ namespace GALRARIX.Handlers
             m_TimeEmpty = true;
             m_oTimeKeeper.ClockTime = TimeSpan.Zero;
             this.UpdateValue(TimeSpan.Zero);
-            TimeClearedEventHandler User1HandlerTimeCleared = this.TimeCleared;
-            if (User1HandlerTimeCleared != null)
+            TimeClearedEventHandler TimeClearedHandler = this.TimeCleared;
+            if (TimeClearedHandler != null)
             {
-                User1HandlerTimeCleared(Reason);
+                TimeClearedHandler(Reason);
             }
         }
 
@@ -234,7 +234,7 @@ namespace GALRARIX.Handlers
             {
                 return "";
             }
-            long lSeconds = checked(TheTime.Ticks + 9999999L) / 10000000L;
+            long lSeconds = checked(TheTime.Ticks + 9999999L) / TimeSpan.TicksPerSecond;
             return Conversions.ToString(lSeconds / 60L) + ":" + Conversions.ToString(lSeconds % 60L).PadLeft((int)m_lDigitsRight, '0');
         }
 
@@ -297,7 +297,7 @@ namespace GALRARIX.Handlers
             {
                 return false;
             }
-            long lDivisor = checked((long)Math.Round(Math.Pow(10d, (double)m_lDigitsRight)));
+            long lDivisor = checked((long)Math.Round(Math.Pow(10d, m_lDigitsRight)));
             NewTime = TimeSpan.FromSeconds(lTyped / lDivisor * 60L + lTyped % lDivisor);
             return NewTime <= m_oMaxTime;
         }
