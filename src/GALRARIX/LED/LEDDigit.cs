@@ -182,7 +182,7 @@ namespace GALRARIX.LED
             /// Segments are numbered 1 top, 2 upper-left, 3 upper-right, 4 middle, 5 lower-left, 6
             /// lower-right, 7 bottom.
             /// </summary>
-            protected abstract void DS(int Segment, bool IsOn);
+            protected abstract void SetSegment(int Segment, bool IsOn);
             protected void DrawSegmentsForText()
             {
                 string sText = Text!;
@@ -190,163 +190,163 @@ namespace GALRARIX.LED
                 // empty or null text, turns all segments off, so the digit appears blank.
                 if ((string.Compare(sText, "A", false) == 0) | (string.Compare(sText, "a", false) == 0))
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, true);
-                    DS(7, false);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, true);
+                    SetSegment(7, false);
                 }
                 else if ((string.Compare(sText, "D", false) == 0) | (string.Compare(sText, "d", false) == 0))
                 {
-                    DS(1, false);
-                    DS(2, false);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, false);
+                    SetSegment(2, false);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else if ((string.Compare(sText, "E", false) == 0) | (string.Compare(sText, "e", false) == 0))
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, false);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, false);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, false);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, false);
+                    SetSegment(7, true);
                 }
                 else if ((string.Compare(sText, "H", false) == 0) | (string.Compare(sText, "h", false) == 0))
                 {
-                    DS(1, false);
-                    DS(2, true);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, true);
-                    DS(7, false);
+                    SetSegment(1, false);
+                    SetSegment(2, true);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, true);
+                    SetSegment(7, false);
                 }
                 else if (string.Compare(sText, "-", false) == 0)
                 {
-                    DS(1, false);
-                    DS(2, false);
-                    DS(3, false);
-                    DS(4, true);
-                    DS(5, false);
-                    DS(6, false);
-                    DS(7, false);
+                    SetSegment(1, false);
+                    SetSegment(2, false);
+                    SetSegment(3, false);
+                    SetSegment(4, true);
+                    SetSegment(5, false);
+                    SetSegment(6, false);
+                    SetSegment(7, false);
                 }
                 else if (string.Compare(sText, "0", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, true);
-                    DS(4, false);
-                    DS(5, true);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, true);
+                    SetSegment(4, false);
+                    SetSegment(5, true);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else if (string.Compare(sText, "1", false) == 0)
                 {
-                    DS(1, false);
-                    DS(2, false);
-                    DS(3, true);
-                    DS(4, false);
-                    DS(5, false);
-                    DS(6, true);
-                    DS(7, false);
+                    SetSegment(1, false);
+                    SetSegment(2, false);
+                    SetSegment(3, true);
+                    SetSegment(4, false);
+                    SetSegment(5, false);
+                    SetSegment(6, true);
+                    SetSegment(7, false);
                 }
                 else if (string.Compare(sText, "2", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, false);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, false);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, false);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, false);
+                    SetSegment(7, true);
                 }
                 else if (string.Compare(sText, "3", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, false);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, false);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, false);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, false);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else if (string.Compare(sText, "4", false) == 0)
                 {
-                    DS(1, false);
-                    DS(2, true);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, false);
-                    DS(6, true);
-                    DS(7, false);
+                    SetSegment(1, false);
+                    SetSegment(2, true);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, false);
+                    SetSegment(6, true);
+                    SetSegment(7, false);
                 }
                 else if (string.Compare(sText, "5", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, false);
-                    DS(4, true);
-                    DS(5, false);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, false);
+                    SetSegment(4, true);
+                    SetSegment(5, false);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else if (string.Compare(sText, "6", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, false);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, false);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else if (string.Compare(sText, "7", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, false);
-                    DS(3, true);
-                    DS(4, false);
-                    DS(5, false);
-                    DS(6, true);
-                    DS(7, false);
+                    SetSegment(1, true);
+                    SetSegment(2, false);
+                    SetSegment(3, true);
+                    SetSegment(4, false);
+                    SetSegment(5, false);
+                    SetSegment(6, true);
+                    SetSegment(7, false);
                 }
                 else if (string.Compare(sText, "8", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, true);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, true);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else if (string.Compare(sText, "9", false) == 0)
                 {
-                    DS(1, true);
-                    DS(2, true);
-                    DS(3, true);
-                    DS(4, true);
-                    DS(5, false);
-                    DS(6, true);
-                    DS(7, true);
+                    SetSegment(1, true);
+                    SetSegment(2, true);
+                    SetSegment(3, true);
+                    SetSegment(4, true);
+                    SetSegment(5, false);
+                    SetSegment(6, true);
+                    SetSegment(7, true);
                 }
                 else
                 {
-                    DS(1, false);
-                    DS(2, false);
-                    DS(3, false);
-                    DS(4, false);
-                    DS(5, false);
-                    DS(6, false);
-                    DS(7, false);
+                    SetSegment(1, false);
+                    SetSegment(2, false);
+                    SetSegment(3, false);
+                    SetSegment(4, false);
+                    SetSegment(5, false);
+                    SetSegment(6, false);
+                    SetSegment(7, false);
                 }
             }
         }
@@ -378,7 +378,7 @@ namespace GALRARIX.LED
                 DrawSegmentsForText();
             }
 
-            protected override void DS(int Segment, bool IsOn)
+            protected override void SetSegment(int Segment, bool IsOn)
             {
                 if (!IsOn) { return; }
                 switch (Segment)
@@ -470,7 +470,7 @@ namespace GALRARIX.LED
                     }
                 }
 
-                // DS only marks cells in the grid. The dots are drawn after all seven segments
+                // SetSegment only marks cells in the grid. The dots are drawn after all seven segments
                 // have been resolved.
                 DrawSegmentsForText();
                 var oBrush = new SolidBrush(ForeColor);
@@ -497,7 +497,7 @@ namespace GALRARIX.LED
             /// rows 5 to 9, so row 5 is shared by the upper and lower halves. Horizontal segments
             /// fill a whole row: row 1, row 5 or row 9.
             /// </summary>
-            protected override void DS(int Segment, bool IsOn)
+            protected override void SetSegment(int Segment, bool IsOn)
             {
                 if (IsOn)
                 {
